@@ -130,7 +130,7 @@ namespace OpenGL
             id[30] = 20; id[31] = 21; id[32] = 22; 
             id[33] = 20; id[34] = 22; id[35] = 23; 
 
-            // Tangent is +x on the z faces, +z on the x faces and +y on the y faces. Each lies in
+            // Tangent is +x on the z faces, +z on the x faces and +x on the y faces. Each lies in
             // its face's plane, so normal × tangent gives a unit bitangent.
             tg[0] = 1.0f; tg[1] = 0.0f; tg[2] = 0.0f;
             tg[3] = 1.0f; tg[4] = 0.0f; tg[5] = 0.0f;
@@ -148,14 +148,14 @@ namespace OpenGL
             tg[39] = 0.0f; tg[40] = 0.0f; tg[41] = 1.0f;
             tg[42] = 0.0f; tg[43] = 0.0f; tg[44] = 1.0f;
             tg[45] = 0.0f; tg[46] = 0.0f; tg[47] = 1.0f;
-            tg[48] = 0.0f; tg[49] = 1.0f; tg[50] = 0.0f;
-            tg[51] = 0.0f; tg[52] = 1.0f; tg[53] = 0.0f;
-            tg[54] = 0.0f; tg[55] = 1.0f; tg[56] = 0.0f;
-            tg[57] = 0.0f; tg[58] = 1.0f; tg[59] = 0.0f;
-            tg[60] = 0.0f; tg[61] = 1.0f; tg[62] = 0.0f;
-            tg[63] = 0.0f; tg[64] = 1.0f; tg[65] = 0.0f;
-            tg[66] = 0.0f; tg[67] = 1.0f; tg[68] = 0.0f;
-            tg[69] = 0.0f; tg[70] = 1.0f; tg[71] = 0.0f;
+            tg[48] = 1.0f; tg[49] = 0.0f; tg[50] = 0.0f;
+            tg[51] = 1.0f; tg[52] = 0.0f; tg[53] = 0.0f;
+            tg[54] = 1.0f; tg[55] = 0.0f; tg[56] = 0.0f;
+            tg[57] = 1.0f; tg[58] = 0.0f; tg[59] = 0.0f;
+            tg[60] = 1.0f; tg[61] = 0.0f; tg[62] = 0.0f;
+            tg[63] = 1.0f; tg[64] = 0.0f; tg[65] = 0.0f;
+            tg[66] = 1.0f; tg[67] = 0.0f; tg[68] = 0.0f;
+            tg[69] = 1.0f; tg[70] = 0.0f; tg[71] = 0.0f;
 
             // The vectors are reused across iterations; this relies on Cross returning a new value
             // rather than aliasing nrm.

@@ -139,9 +139,9 @@ namespace OpenGL
             // Bottom cap fan (centre 0, next, current), with the winding facing -y.
             for (int i = 0; i < numberSlices; i++)  
             {
-                indices[k++] = (uint)index;
-                indices[k++] = (uint)(inc + 1);
-                indices[k++] = (uint)inc;
+                id[k++] = (uint)index;
+                id[k++] = (uint)(inc + 1);
+                id[k++] = (uint)inc;
                 inc++;
             }
             // Skips the last bottom rim vertex; index then points at the top cap centre.
@@ -151,9 +151,9 @@ namespace OpenGL
             // Top cap fan uses the reverse order to the bottom, so it faces +y.
             for (int i = 0; i < numberSlices; i++)  
             {
-                indices[k++] = (uint)index;
-                indices[k++] = (uint)inc;
-                indices[k++] = (uint)(inc + 1);
+                id[k++] = (uint)index;
+                id[k++] = (uint)inc;
+                id[k++] = (uint)(inc + 1);
                 inc++;
             }
             inc++;
@@ -161,12 +161,12 @@ namespace OpenGL
             // are the next. Each step therefore advances by 2.
             for (int i = 0; i < numberSlices; i++)  
             {
-                indices[k++] = (uint)inc;
-                indices[k++] = (uint)(inc + 2);
-                indices[k++] = (uint)(inc + 1);
-                indices[k++] = (uint)(inc + 2);
-                indices[k++] = (uint)(inc + 3);
-                indices[k++] = (uint)(inc + 1);
+                id[k++] = (uint)inc;
+                id[k++] = (uint)(inc + 2);
+                id[k++] = (uint)(inc + 1);
+                id[k++] = (uint)(inc + 2);
+                id[k++] = (uint)(inc + 3);
+                id[k++] = (uint)(inc + 1);
                 inc += 2;
             }
             for (int i = 0; i < numVertices; i++)

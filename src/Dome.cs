@@ -24,14 +24,15 @@ namespace OpenGL
             float fi = 3.1415925f;
             float theta = 2.0f * fi / numberSlices;
 
-            // Unlike the other shapes, the success path never sets isSucess here.
-            if (numberSlices < 3 || numVertices > MAXVERT || numIndices >
+            // Fewer than 4 slices gives delta 0: no rows of triangles.
+            if (numberSlices < 4 || numVertices > MAXVERT || numIndices >
             MAXINDICES)
             {
                 isSucess = false;
                 return;
             }
 
+            isSucess = true;
             v = new float[4 * numVertices];
             n = new float[3 * numVertices];    
             tg = new float[3 * numVertices];  

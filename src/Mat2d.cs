@@ -51,7 +51,7 @@ namespace OpenGL
         {
             // The first index is the row, so array[0, 1] goes to m[1].x. The array must be at
             // least [2, 2].
-            m[0].x = array[0, 0]; m[0].y = array[0, 1]; m[1].x = array[1, 0]; m[1].y = array[1, 1];
+            m[0].x = array[0, 0]; m[0].y = array[1, 0]; m[1].x = array[0, 1]; m[1].y = array[1, 1];
         }
         /// <summary>
         /// 指定した1次元double型配列を列順にセットする。ここにセットする配列は4サイズであること
@@ -209,7 +209,7 @@ namespace OpenGL
         public void SetElems(double[,] array)
         {
             // Uses the same [row, column] convention as the double[,] constructor.
-            m[0].x = array[0, 0]; m[0].y = array[0, 1]; m[1].x = array[1, 0]; m[1].y = array[1, 1];
+            m[0].x = array[0, 0]; m[0].y = array[1, 0]; m[1].x = array[0, 1]; m[1].y = array[1, 1];
         }
         /// <summary>
         /// 指定した1次元double型配列を列順にセットする

@@ -53,7 +53,7 @@ namespace OpenGL
         {
             // The first index is the row, so array[0, 1] (row 0, column 1) goes to m[1].x. The
             // array must be at least [2, 2] or indexing throws.
-            m[0].x = array[0, 0]; m[0].y = array[0, 1]; m[1].x = array[1, 0]; m[1].y = array[1, 1];
+            m[0].x = array[0, 0]; m[0].y = array[1, 0]; m[1].x = array[0, 1]; m[1].y = array[1, 1];
         }
         /// <summary>
         /// 指定した1次元float型配列を列順にセットする。ここにセットする配列は4サイズであること
@@ -285,7 +285,7 @@ namespace OpenGL
         public void SetElems(float[,] array)
         {
             // Uses the same [row, column] convention as the float[,] constructor.
-            m[0].x = array[0, 0]; m[0].y = array[0, 1]; m[1].x = array[1, 0]; m[1].y = array[1, 1];
+            m[0].x = array[0, 0]; m[0].y = array[1, 0]; m[1].x = array[0, 1]; m[1].y = array[1, 1];
         }
         /// <summary>
         /// 指定した1次元float型配列を列順にセットする
