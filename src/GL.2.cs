@@ -11,12 +11,6 @@ public partial class GL {
 public static extern void glBlendFunc(uint sfactor,uint dfactor);
    [DllImport("opengl32.dll", CharSet = CharSet.Auto, CallingConvention=CallingConvention.StdCall)]
 public static extern void glDepthRange(double zNear,double zFar);
-   /// <summary>
-   /// The managed name drops the "v", so EntryPoint names the real export. Params must have room
-   /// for every value pname returns, which is often one and sometimes four.
-   /// </summary>
-   [DllImport("opengl32.dll", EntryPoint = "glGetIntegerv", CharSet = CharSet.Auto, CallingConvention=CallingConvention.StdCall)]
-public static extern void glGetInteger(uint pname,int[] Params);
    [DllImport("opengl32.dll", CharSet = CharSet.Auto, CallingConvention=CallingConvention.StdCall)]
 public static extern bool glIsEnabled(uint cap);
 public static void glGetUniform(uint program,int location,uint[] Params){((GLDelegate.GetUniformuiv)GLDelegate.GetDelegate("glGetUniformuiv",typeof(GLDelegate.GetUniformuiv)))(program,location,Params);}

@@ -8,18 +8,6 @@ namespace OpenGL
     public partial class GL
     {
         /// <summary>
-        /// Return the value or values of a selected parameter
-        /// </summary>
-        /// <param name="pname">
-        /// Specifies the parameter value to be returned. The symbolic constants in the list below are accepted.
-        /// </param>
-        /// <param name="Params">
-        ///Returns the value or values of the specified parameter.
-        /// </param>
-        [DllImport("opengl32.dll", EntryPoint = "glGetIntegerv", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
-        public static extern void glGetInteger(uint pname, int[] Params);
-
-        /// <summary>
         /// Set the value of a sampler object parameter
         /// </summary>
         /// <param name="sampler">

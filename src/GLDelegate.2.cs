@@ -32,6 +32,21 @@ namespace OpenGL
     [DllImport("opengl32.dll", EntryPoint="glGetString", CharSet=CharSet.Auto, CallingConvention=CallingConvention.StdCall)]
     public static extern IntPtr glGetString(uint name);
 
+    public const uint GL_MODELVIEW = 0x1700;
+    public const uint GL_PROJECTION = 0x1701;
+
+    [DllImport("opengl32.dll", EntryPoint="glMatrixMode", CharSet=CharSet.Auto, CallingConvention=CallingConvention.StdCall)]
+    public static extern void glMatrixMode(uint mode);
+
+    [DllImport("opengl32.dll", EntryPoint="glLoadIdentity", CharSet=CharSet.Auto, CallingConvention=CallingConvention.StdCall)]
+    public static extern void glLoadIdentity();
+
+    /// <summary>
+    /// m holds 16 floats in column-major order, as Mat4f.ToFloatArray returns them.
+    /// </summary>
+    [DllImport("opengl32.dll", EntryPoint="glMultMatrixf", CharSet=CharSet.Auto, CallingConvention=CallingConvention.StdCall)]
+    public static extern void glMultMatrix(float[] m);
+
     /* 2.0 */
     public static void glAttachShader(uint program, uint shader)
     {

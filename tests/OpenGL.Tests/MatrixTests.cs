@@ -107,5 +107,31 @@ namespace OpenGL.Tests
             Assert.Equal(5, a.ToFloatArray()[12]);
             Assert.Equal(2, a.ToFloatArray()[15]);
         }
+
+        private static void AssertMaps(Mat4f m, Vec3f point, float x, float y, float z)
+        {
+            Vec4f r = m * new Vec4f(point, 1);
+            Assert.Equal(x, r.x / r.w, 5);
+            Assert.Equal(y, r.y / r.w, 5);
+            Assert.Equal(z, r.z / r.w, 5);
+        }
+
+        [Fact]
+        public void GLMMapsTheViewVolumeToClipSpace()
+        {
+            // fovy 90 degrees: the top of the near plane at distance 1 is y = 1.
+            Mat4f p = GLM.Perspective(90, 2, 1, 3);
+            AssertMaps(p, new Vec3f(2, 1, -1), 1, 1, -1);
+            AssertMaps(p, new Vec3f(-6, -3, -3), -1, -1, 1);
+
+            Mat4f o = GLM.Ortho(-2, 4, -1, 1, 1, 5);
+            AssertMaps(o, new Vec3f(4, 1, -5), 1, 1, 1);
+            AssertMaps(o, new Vec3f(-2, -1, -1), -1, -1, -1);
+
+            Mat4f v = GLM.LookAt(new Vec3f(1, 2, 3), new Vec3f(1, 2, -1), new Vec3f(0, 1, 0));
+            AssertMaps(v, new Vec3f(1, 2, 3), 0, 0, 0);
+            AssertMaps(v, new Vec3f(1, 2, -1), 0, 0, -4);
+            AssertMaps(v, new Vec3f(2, 3, 3), 1, 1, 0);
+        }
     }
 }
