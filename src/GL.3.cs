@@ -110,7 +110,7 @@ namespace OpenGL
         /// </summary>
         public static void glFramebufferTextureFace(UInt32 target, UInt32 attachment, UInt32 texture, Int32 level, UInt32 face)
         {
-            ((GLDelegate.FramebufferTextureFace)GLDelegate.GetDelegate("glFramebufferTextureFace", typeof(GLDelegate.FramebufferTextureFace)))(target, attachment, texture, level, face);
+            ((GLDelegate.FramebufferTextureFace)GLDelegate.GetDelegate("glFramebufferTextureFaceARB", typeof(GLDelegate.FramebufferTextureFace)))(target, attachment, texture, level, face);
         }
         /// <summary>
         /// The native entry has the "i" suffix; value is a single integer, not an array.

@@ -238,32 +238,32 @@ namespace OpenGL
         /// </summary>
         public static void glVertexArrayBindVertexBuffer(UInt32 vaobj, UInt32 bindingindex, UInt32 buffer, Int32 offset, Int32 stride)
         {
-            ((GLDelegate.VertexArrayBindVertexBuffer)GLDelegate.GetDelegate("glVertexArrayBindVertexBuffer", typeof(GLDelegate.VertexArrayBindVertexBuffer))).Invoke(vaobj, bindingindex, buffer, offset, stride);
+            ((GLDelegate.VertexArrayBindVertexBuffer)GLDelegate.GetDelegate("glVertexArrayBindVertexBufferEXT", typeof(GLDelegate.VertexArrayBindVertexBuffer))).Invoke(vaobj, bindingindex, buffer, offset, stride);
         }
 
         public static void glVertexArrayVertexAttribBinding(UInt32 vaobj, UInt32 attribindex, UInt32 bindingindex)
         {
-            ((GLDelegate.VertexArrayVertexAttribBinding)GLDelegate.GetDelegate("glVertexArrayVertexAttribBinding", typeof(GLDelegate.VertexArrayVertexAttribBinding))).Invoke(vaobj, attribindex, bindingindex);
+            ((GLDelegate.VertexArrayVertexAttribBinding)GLDelegate.GetDelegate("glVertexArrayVertexAttribBindingEXT", typeof(GLDelegate.VertexArrayVertexAttribBinding))).Invoke(vaobj, attribindex, bindingindex);
         }
 
         public static void glVertexArrayVertexAttribFormat(UInt32 vaobj, UInt32 attribindex, Int32 size, UInt32 type, bool normalized, UInt32 relativeoffset)
         {
-            ((GLDelegate.VertexArrayVertexAttribFormat)GLDelegate.GetDelegate("glVertexArrayVertexAttribFormat", typeof(GLDelegate.VertexArrayVertexAttribFormat))).Invoke(vaobj, attribindex, size, type, normalized, relativeoffset);
+            ((GLDelegate.VertexArrayVertexAttribFormat)GLDelegate.GetDelegate("glVertexArrayVertexAttribFormatEXT", typeof(GLDelegate.VertexArrayVertexAttribFormat))).Invoke(vaobj, attribindex, size, type, normalized, relativeoffset);
         }
 
         public static void glVertexArrayVertexAttribIFormat(UInt32 vaobj, UInt32 attribindex, Int32 size, UInt32 type, UInt32 relativeoffset)
         {
-            ((GLDelegate.VertexArrayVertexAttribIFormat)GLDelegate.GetDelegate("glVertexArrayVertexAttribIFormat", typeof(GLDelegate.VertexArrayVertexAttribIFormat))).Invoke(vaobj, attribindex, size, type, relativeoffset);
+            ((GLDelegate.VertexArrayVertexAttribIFormat)GLDelegate.GetDelegate("glVertexArrayVertexAttribIFormatEXT", typeof(GLDelegate.VertexArrayVertexAttribIFormat))).Invoke(vaobj, attribindex, size, type, relativeoffset);
         }
 
         public static void glVertexArrayVertexAttribLFormat(UInt32 vaobj, UInt32 attribindex, Int32 size, UInt32 type, UInt32 relativeoffset)
         {
-            ((GLDelegate.VertexArrayVertexAttribLFormat)GLDelegate.GetDelegate("glVertexArrayVertexAttribLFormat", typeof(GLDelegate.VertexArrayVertexAttribLFormat))).Invoke(vaobj, attribindex, size, type, relativeoffset);
+            ((GLDelegate.VertexArrayVertexAttribLFormat)GLDelegate.GetDelegate("glVertexArrayVertexAttribLFormatEXT", typeof(GLDelegate.VertexArrayVertexAttribLFormat))).Invoke(vaobj, attribindex, size, type, relativeoffset);
         }
 
         public static void glVertexArrayVertexBindingDivisor(UInt32 vaobj, UInt32 bindingindex, UInt32 divisor)
         {
-            ((GLDelegate.VertexArrayVertexBindingDivisor)GLDelegate.GetDelegate("glVertexArrayVertexBindingDivisor", typeof(GLDelegate.VertexArrayVertexBindingDivisor))).Invoke(vaobj, bindingindex, divisor);
+            ((GLDelegate.VertexArrayVertexBindingDivisor)GLDelegate.GetDelegate("glVertexArrayVertexBindingDivisorEXT", typeof(GLDelegate.VertexArrayVertexBindingDivisor))).Invoke(vaobj, bindingindex, divisor);
         }
 
         /// <summary>
@@ -359,37 +359,37 @@ namespace OpenGL
 
         public static void glBindProgram(UInt32 target, UInt32 program)
         {
-            ((GLDelegate.BindProgram)GLDelegate.GetDelegate("glBindProgram", typeof(GLDelegate.BindProgram))).Invoke(target,program);
+            ((GLDelegate.BindProgram)GLDelegate.GetDelegate("glBindProgramARB", typeof(GLDelegate.BindProgram))).Invoke(target,program);
         }
         
         public static void glDeletePrograms(Int32 n, [In]UInt32[] programs)
         {
-            ((GLDelegate.DeletePrograms)GLDelegate.GetDelegate("glDeletePrograms", typeof(GLDelegate.DeletePrograms))).Invoke(n,programs);
+            ((GLDelegate.DeletePrograms)GLDelegate.GetDelegate("glDeleteProgramsARB", typeof(GLDelegate.DeletePrograms))).Invoke(n,programs);
         }
 
         public static void glGenPrograms(Int32 n,[Out]UInt32 [] programs)
         {
-            ((GLDelegate.GenPrograms)GLDelegate.GetDelegate("glGenPrograms", typeof(GLDelegate.GenPrograms))).Invoke(n,programs);
+            ((GLDelegate.GenPrograms)GLDelegate.GetDelegate("glGenProgramsARB", typeof(GLDelegate.GenPrograms))).Invoke(n,programs);
         }
 
         public static void glGetProgramEnvParameter(UInt32 target, UInt32 index, [Out]Double[] Params)
         {
-            ((GLDelegate.GetProgramEnvParameterdv)GLDelegate.GetDelegate("glGetProgramEnvParameterdv", typeof(GLDelegate.GetProgramEnvParameterdv))).Invoke(target,index,Params);
+            ((GLDelegate.GetProgramEnvParameterdv)GLDelegate.GetDelegate("glGetProgramEnvParameterdvARB", typeof(GLDelegate.GetProgramEnvParameterdv))).Invoke(target,index,Params);
         }
 
         public static void glGetProgramEnvParameter(UInt32 target, UInt32 index, [Out]Single[] Params)
         {
-            ((GLDelegate.GetProgramEnvParameterfv)GLDelegate.GetDelegate("glGetProgramEnvParameterfv", typeof(GLDelegate.GetProgramEnvParameterfv))).Invoke(target,index,Params);
+            ((GLDelegate.GetProgramEnvParameterfv)GLDelegate.GetDelegate("glGetProgramEnvParameterfvARB", typeof(GLDelegate.GetProgramEnvParameterfv))).Invoke(target,index,Params);
         }
 
         public static void glGetProgramLocalParameter(UInt32 target, UInt32 index, [Out]Double[] Params)
         {
-            ((GLDelegate.GetProgramLocalParameterdv)GLDelegate.GetDelegate("glGetProgramLocalParameterdv", typeof(GLDelegate.GetProgramLocalParameterdv))).Invoke(target,index,Params);
+            ((GLDelegate.GetProgramLocalParameterdv)GLDelegate.GetDelegate("glGetProgramLocalParameterdvARB", typeof(GLDelegate.GetProgramLocalParameterdv))).Invoke(target,index,Params);
         }
 
         public static void glGetProgramLocalParameter(UInt32 target, UInt32 index, [Out]Single[] Params)
         {
-            ((GLDelegate.GetProgramLocalParameterfv)GLDelegate.GetDelegate("glGetProgramLocalParameterfv", typeof(GLDelegate.GetProgramLocalParameterfv))).Invoke(target,index,Params);
+            ((GLDelegate.GetProgramLocalParameterfv)GLDelegate.GetDelegate("glGetProgramLocalParameterfvARB", typeof(GLDelegate.GetProgramLocalParameterfv))).Invoke(target,index,Params);
         }
 
         /// <summary>
@@ -397,7 +397,7 @@ namespace OpenGL
         /// </summary>
         public static void glGetProgramString(UInt32 target, UInt32 pname, [Out]Byte[] str)
         {
-            ((GLDelegate.GetProgramString)GLDelegate.GetDelegate("glGetProgramString", typeof(GLDelegate.GetProgramString))).Invoke(target,pname,str);
+            ((GLDelegate.GetProgramString)GLDelegate.GetDelegate("glGetProgramStringARB", typeof(GLDelegate.GetProgramString))).Invoke(target,pname,str);
         }
 
         /// <summary>
@@ -406,42 +406,42 @@ namespace OpenGL
         /// </summary>
         public static void glProgramEnvParameter4(UInt32 target, UInt32 index, Double x, Double y, Double z, Double w)
         {
-            ((GLDelegate.ProgramEnvParameter4d)GLDelegate.GetDelegate("glProgramEnvParameter4d", typeof(GLDelegate.ProgramEnvParameter4d))).Invoke(target,index,x,y,z,w);
+            ((GLDelegate.ProgramEnvParameter4d)GLDelegate.GetDelegate("glProgramEnvParameter4dARB", typeof(GLDelegate.ProgramEnvParameter4d))).Invoke(target,index,x,y,z,w);
         }
 
         public static void glProgramEnvParameter4(UInt32 target, UInt32 index, [In]Double[] Params)
         {
-            ((GLDelegate.ProgramEnvParameter4dv)GLDelegate.GetDelegate("glProgramEnvParameter4dv", typeof(GLDelegate.ProgramEnvParameter4dv))).Invoke(target,index,Params);
+            ((GLDelegate.ProgramEnvParameter4dv)GLDelegate.GetDelegate("glProgramEnvParameter4dvARB", typeof(GLDelegate.ProgramEnvParameter4dv))).Invoke(target,index,Params);
         }
 
         public static void glProgramEnvParameter4(UInt32 target, UInt32 index, Single x, Single y, Single z, Single w)
         {
-            ((GLDelegate.ProgramEnvParameter4f)GLDelegate.GetDelegate("glProgramEnvParameter4f", typeof(GLDelegate.ProgramEnvParameter4f))).Invoke(target,index,x,y,z,w);
+            ((GLDelegate.ProgramEnvParameter4f)GLDelegate.GetDelegate("glProgramEnvParameter4fARB", typeof(GLDelegate.ProgramEnvParameter4f))).Invoke(target,index,x,y,z,w);
         }
 
         public static void glProgramEnvParameter4(UInt32 target, UInt32 index, [In]Single[] Params)
         {
-            ((GLDelegate.ProgramEnvParameter4fv)GLDelegate.GetDelegate("glProgramEnvParameter4fv", typeof(GLDelegate.ProgramEnvParameter4fv))).Invoke(target,index,Params);
+            ((GLDelegate.ProgramEnvParameter4fv)GLDelegate.GetDelegate("glProgramEnvParameter4fvARB", typeof(GLDelegate.ProgramEnvParameter4fv))).Invoke(target,index,Params);
         }
 
         public static void glProgramLocalParameter4(UInt32 target, UInt32 index, Double x, Double y, Double z, Double w)
         {
-            ((GLDelegate.ProgramLocalParameter4d)GLDelegate.GetDelegate("glProgramLocalParameter4d", typeof(GLDelegate.ProgramLocalParameter4d))).Invoke(target,index,x,y,z,w);
+            ((GLDelegate.ProgramLocalParameter4d)GLDelegate.GetDelegate("glProgramLocalParameter4dARB", typeof(GLDelegate.ProgramLocalParameter4d))).Invoke(target,index,x,y,z,w);
         }
 
         public static void glProgramLocalParameter4(UInt32 target, UInt32 index, [In] Double[] Params)
         {
-            ((GLDelegate.ProgramLocalParameter4dv)GLDelegate.GetDelegate("glProgramLocalParameter4dv", typeof(GLDelegate.ProgramLocalParameter4dv))).Invoke(target,index,Params);
+            ((GLDelegate.ProgramLocalParameter4dv)GLDelegate.GetDelegate("glProgramLocalParameter4dvARB", typeof(GLDelegate.ProgramLocalParameter4dv))).Invoke(target,index,Params);
         }
 
         public static void glProgramLocalParameter4(UInt32 target, UInt32 index, Single x, Single y, Single z, Single w)
         {
-            ((GLDelegate.ProgramLocalParameter4f)GLDelegate.GetDelegate("glProgramLocalParameter4f", typeof(GLDelegate.ProgramLocalParameter4f))).Invoke(target,index,x,y,z,w);
+            ((GLDelegate.ProgramLocalParameter4f)GLDelegate.GetDelegate("glProgramLocalParameter4fARB", typeof(GLDelegate.ProgramLocalParameter4f))).Invoke(target,index,x,y,z,w);
         }
 
         public static void glProgramLocalParameter4(UInt32 target, UInt32 index, [In] Single[] Params)
         {
-            ((GLDelegate.ProgramLocalParameter4fv)GLDelegate.GetDelegate("glProgramLocalParameter4fv", typeof(GLDelegate.ProgramLocalParameter4fv))).Invoke(target,index,Params);
+            ((GLDelegate.ProgramLocalParameter4fv)GLDelegate.GetDelegate("glProgramLocalParameter4fvARB", typeof(GLDelegate.ProgramLocalParameter4fv))).Invoke(target,index,Params);
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace OpenGL
         /// </summary>
         public static void glProgramString(UInt32 target, UInt32 format, Int32 len, [In] Byte[] str)
         {
-            ((GLDelegate.ProgramString)GLDelegate.GetDelegate("glProgramString", typeof(GLDelegate.ProgramString))).Invoke(target,format,len,str);
+            ((GLDelegate.ProgramString)GLDelegate.GetDelegate("glProgramStringARB", typeof(GLDelegate.ProgramString))).Invoke(target,format,len,str);
         }
 
 

@@ -244,6 +244,74 @@ namespace OpenGL.Tests
             }
         }
 
+        [Fact]
+        public void ARBVertexProgramsLoadAndHoldParameters()
+        {
+            const uint GL_VERTEX_PROGRAM_ARB = 0x8620, GL_PROGRAM_FORMAT_ASCII_ARB = 0x8875, GL_PROGRAM_STRING_ARB = 0x8628;
+            using (new GLWindow())
+            {
+                uint[] program = new uint[1];
+                GL.glGenPrograms(1, program);
+                Assert.NotEqual(0u, program[0]);
+                GL.glBindProgram(GL_VERTEX_PROGRAM_ARB, program[0]);
+                byte[] text = Encoding.ASCII.GetBytes("!!ARBvp1.0\nMOV result.position, vertex.position;\nEND\n");
+                GL.glProgramString(GL_VERTEX_PROGRAM_ARB, GL_PROGRAM_FORMAT_ASCII_ARB, text.Length, text);
+                byte[] back = new byte[text.Length];
+                GL.glGetProgramString(GL_VERTEX_PROGRAM_ARB, GL_PROGRAM_STRING_ARB, back);
+                Assert.Equal(text, back);
+
+                float[] env = new float[4];
+                GL.glProgramEnvParameter4(GL_VERTEX_PROGRAM_ARB, 2, 1f, 2f, 3f, 4f);
+                GL.glGetProgramEnvParameter(GL_VERTEX_PROGRAM_ARB, 2, env);
+                Assert.Equal(new[] { 1f, 2f, 3f, 4f }, env);
+                double[] local = new double[4];
+                GL.glProgramLocalParameter4(GL_VERTEX_PROGRAM_ARB, 1, new[] { 5.0, 6, 7, 8 });
+                GL.glGetProgramLocalParameter(GL_VERTEX_PROGRAM_ARB, 1, local);
+                Assert.Equal(new[] { 5.0, 6, 7, 8 }, local);
+
+                // Deleting the bound program binds the default one, whose text is empty.
+                GL.glDeletePrograms(1, program);
+                back = new byte[text.Length];
+                GL.glGetProgramString(GL_VERTEX_PROGRAM_ARB, GL_PROGRAM_STRING_ARB, back);
+                Assert.Equal(new byte[text.Length], back);
+            }
+        }
+
+        [Fact]
+        public void EXTVertexArrayFormatsReadBack()
+        {
+            const uint GL_FLOAT = 0x1406, GL_INT = 0x1404, GL_DOUBLE = 0x140A;
+            const uint GL_VERTEX_ATTRIB_ARRAY_SIZE = 0x8623, GL_VERTEX_ATTRIB_ARRAY_DIVISOR = 0x88FE;
+            const uint GL_VERTEX_ATTRIB_ARRAY_INTEGER = 0x88FD, GL_VERTEX_ATTRIB_ARRAY_LONG = 0x874E, GL_VERTEX_ATTRIB_RELATIVE_OFFSET = 0x82D5;
+            const uint GL_VERTEX_ATTRIB_BINDING = 0x82D4, GL_VERTEX_ATTRIB_ARRAY_BUFFER_BINDING = 0x889F;
+            using (new GLWindow())
+            {
+                uint[] names = new uint[1];
+                GL.glGenVertexArrays(1, names);
+                uint vao = names[0];
+                GL.glBindVertexArray(vao);
+                GL.glCreateBuffers(1, names);
+                GL.glVertexArrayVertexAttribFormat(vao, 1, 3, GL_FLOAT, false, 8);
+                GL.glVertexArrayVertexAttribBinding(vao, 1, 2);
+                GL.glVertexArrayBindVertexBuffer(vao, 2, names[0], 16, 24);
+                GL.glVertexArrayVertexBindingDivisor(vao, 2, 5);
+                GL.glVertexArrayVertexAttribIFormat(vao, 3, 2, GL_INT, 0);
+                GL.glVertexArrayVertexAttribLFormat(vao, 4, 1, GL_DOUBLE, 0);
+
+                int[] value = new int[1];
+                Func<uint, uint, int> indexed = (index, pname) => { GL.glGetVertexArrayIndexed(vao, index, pname, value); return value[0]; };
+                Assert.Equal(3, indexed(1, GL_VERTEX_ATTRIB_ARRAY_SIZE));
+                Assert.Equal(8, indexed(1, GL_VERTEX_ATTRIB_RELATIVE_OFFSET));
+                Assert.Equal(5, indexed(1, GL_VERTEX_ATTRIB_ARRAY_DIVISOR));
+                Assert.Equal(1, indexed(3, GL_VERTEX_ATTRIB_ARRAY_INTEGER));
+                Assert.Equal(1, indexed(4, GL_VERTEX_ATTRIB_ARRAY_LONG));
+                GL.glGetVertexAttrib(1, GL_VERTEX_ATTRIB_BINDING, value);
+                Assert.Equal(2, value[0]);
+                GL.glGetVertexAttrib(1, GL_VERTEX_ATTRIB_ARRAY_BUFFER_BINDING, value);
+                Assert.Equal((int)names[0], value[0]);
+            }
+        }
+
         private static void AssertProjection(Mat4f expected)
         {
             float[] matrix = new float[16];
