@@ -571,11 +571,12 @@ namespace OpenGL
             ((GLDelegate.FlushMappedBufferRange)GLDelegate.GetDelegate("glFlushMappedBufferRange", typeof(GLDelegate.FlushMappedBufferRange)))(target, offset, length);
         }
         /// <summary>
-        /// access is forwarded as Int32 bit flags.
+        /// access is forwarded as Int32 bit flags. Returns the address of the mapped range, or zero on
+        /// failure; it is usable until glUnmapBuffer.
         /// </summary>
-        public static void glMapBufferRange(UInt32 target, Int32 offset, Int32 length, Int32 access)
+        public static IntPtr glMapBufferRange(UInt32 target, Int32 offset, Int32 length, Int32 access)
         {
-            ((GLDelegate.MapBufferRange)GLDelegate.GetDelegate("glMapBufferRange", typeof(GLDelegate.MapBufferRange)))(target, offset, length, access);
+            return ((GLDelegate.MapBufferRange)GLDelegate.GetDelegate("glMapBufferRange", typeof(GLDelegate.MapBufferRange)))(target, offset, length, access);
         }
         /// <summary>
         /// buffers must hold count names, which are bound to indices first through first + count -
@@ -683,7 +684,7 @@ namespace OpenGL
         /// <summary>
         /// props holds propCount property names; bufSize limits how much is written.
         /// </summary>
-        public static void glGetProgramResource(UInt32 program, UInt32 programInterface, UInt32 index, Int32 propCount, UInt32[] props, Int32 bufSize, out Int32 length, Int32 Params)
+        public static void glGetProgramResource(UInt32 program, UInt32 programInterface, UInt32 index, Int32 propCount, UInt32[] props, Int32 bufSize, out Int32 length, Int32[] Params)
         {
             ((GLDelegate.GetProgramResourceiv)GLDelegate.GetDelegate("glGetProgramResourceiv", typeof(GLDelegate.GetProgramResourceiv)))(program, programInterface, index, propCount, props, bufSize, out length, Params);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 
@@ -72,7 +73,10 @@ namespace OpenGL
 
        /// <summary>
        /// offset must lie inside array, otherwise indexing throws IndexOutOfRangeException, and an
-       /// empty array always throws. The returned address points at element offset.
+       /// empty array always throws. The returned address points at element offset. The array is
+       /// pinned from then on and never released, so GL may read or write through the address
+       /// later, and the array stays in memory for the rest of the run. The same holds for the
+       /// overloads below and the encoded strings of GetStringPointer(s).
        /// </summary>
        public static IntPtr GetArrayPointer(sbyte[] array, int offset)
        {
@@ -80,6 +84,7 @@ namespace OpenGL
            {
                fixed (sbyte* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -91,6 +96,7 @@ namespace OpenGL
            {
                fixed (byte* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -102,6 +108,7 @@ namespace OpenGL
            {
                fixed (short* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -113,6 +120,7 @@ namespace OpenGL
            {
                fixed (ushort* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -124,6 +132,7 @@ namespace OpenGL
            {
                fixed (int* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -135,6 +144,7 @@ namespace OpenGL
            {
                fixed (uint* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -146,6 +156,7 @@ namespace OpenGL
            {
                fixed (float* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -157,6 +168,7 @@ namespace OpenGL
            {
                fixed (double* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -168,6 +180,7 @@ namespace OpenGL
            {
                fixed (char* ptr = &array[offset])
                {
+                   GCHandle.Alloc(array, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -181,8 +194,10 @@ namespace OpenGL
        {
            unsafe
            {
-               fixed (byte* ptr = &Encoding.ASCII.GetBytes(str)[offset])
+               byte[] ascii = Encoding.ASCII.GetBytes(str);
+               fixed (byte* ptr = &ascii[offset])
                {
+                   GCHandle.Alloc(ascii, GCHandleType.Pinned);
                    return new IntPtr(ptr);
                }
            }
@@ -202,6 +217,7 @@ namespace OpenGL
                    ascii[i] = Encoding.ASCII.GetBytes(strs[i]);
                    fixed (byte* ptr = ascii[i])
                    {
+                       GCHandle.Alloc(ascii[i], GCHandleType.Pinned);
                        ptrs[i] = new IntPtr(ptr);
                    }
                }

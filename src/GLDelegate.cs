@@ -357,7 +357,7 @@ namespace OpenGL
         internal delegate Int32 GetProgramResourceLocation( UInt32 program,  UInt32 programInterface,  byte[] name);
         internal delegate Int32 GetProgramResourceLocationIndex( UInt32 program,  UInt32 programInterface,  byte[] name);
         internal delegate void GetProgramResourceName( UInt32 program,  UInt32 programInterface,  UInt32 index,  Int32 bufSize, out Int32 length,  byte[] name);
-        internal delegate void GetProgramResourceiv( UInt32 program,  UInt32 programInterface,  UInt32 index,  Int32 propCount,  UInt32[] props,  Int32 bufSize, out Int32 length, Int32 Params);
+        internal delegate void GetProgramResourceiv( UInt32 program,  UInt32 programInterface,  UInt32 index,  Int32 propCount,  UInt32[] props,  Int32 bufSize, out Int32 length, Int32[] Params);
         internal delegate void GetProgramStageiv( UInt32 program,  UInt32 shadertype,  UInt32 pname,  Int32[] values);
         internal delegate void GetProgramString( UInt32 target,  UInt32 pname,  byte[] str);
         internal delegate void GetProgramiv( UInt32 program,  UInt32 pname,  Int32[] Params);
@@ -461,7 +461,7 @@ namespace OpenGL
         /// until the matching UnmapBuffer call.
         /// </summary>
         internal delegate IntPtr MapBuffer( UInt32 target,  UInt32 access);
-        internal delegate void MapBufferRange( UInt32 target,  Int32 offset,  Int32 length,  Int32 access);
+        internal delegate IntPtr MapBufferRange( UInt32 target,  Int32 offset,  Int32 length,  Int32 access);
         internal delegate IntPtr MapNamedBuffer( UInt32 buffer,  UInt32 access);
         internal delegate IntPtr MapNamedBufferRange( UInt32 buffer,  Int32 offset,  Int32 length,  Int32 access);
         internal delegate void MemoryBarrier( Int32 barriers);

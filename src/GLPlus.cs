@@ -508,13 +508,9 @@ namespace OpenGL
 			(((GLDelegate.VertexArrayVertexBuffers)(object)GLDelegate.GetDelegate("glVertexArrayVertexBuffers", typeof(GLDelegate.VertexArrayVertexBuffers)))).Invoke(vaobj, first, count, buffers, offsets, strides);
 		}
 
-		/// <summary>
-		/// This looks up the ARB-suffixed entry point rather than the core name, so it resolves
-		/// only where the driver exports that name.
-		/// </summary>
 		public static void glDrawBuffers(int n, uint[] bufs)
 		{
-			(((GLDelegate.DrawBuffers)(object)GLDelegate.GetDelegate("glDrawBuffersARB", typeof(GLDelegate.DrawBuffers)))).Invoke(n, bufs);
+			(((GLDelegate.DrawBuffers)(object)GLDelegate.GetDelegate("glDrawBuffers", typeof(GLDelegate.DrawBuffers)))).Invoke(n, bufs);
 		}
 
 		/// <summary>

@@ -167,6 +167,14 @@ namespace OpenGL.Tests
                 float[] back = new float[3];
                 GL.glGetBufferSubData(GL_ARRAY_BUFFER, 4, 12, GLAUX.GetArrayPointer(back, 0));
                 Assert.Equal(new float[] { 9, 3, 4 }, back);
+
+                const int GL_MAP_READ_BIT = 0x0001;
+                IntPtr mapped = GL.glMapBufferRange(GL_ARRAY_BUFFER, 8, 8, GL_MAP_READ_BIT);
+                Assert.NotEqual(IntPtr.Zero, mapped);
+                float[] range = new float[2];
+                Marshal.Copy(mapped, range, 0, 2);
+                Assert.Equal(new float[] { 3, 4 }, range);
+                Assert.True(GL.glUnmapBuffer(GL_ARRAY_BUFFER));
             }
         }
 
@@ -191,6 +199,14 @@ namespace OpenGL.Tests
                 GL.glGetUniform(program, location, color);
                 Assert.Equal(new[] { 0.5f, 0.25f, 1, 0 }, color);
                 Assert.Equal(-1, GL.glGetUniformLocation(program, Encoding.ASCII.GetBytes("missing\0")));
+
+                const uint GL_UNIFORM = 0x92E1, GL_LOCATION = 0x930E, GL_ARRAY_SIZE = 0x92FB;
+                uint index = GL.glGetProgramResourceIndex(program, GL_UNIFORM, Encoding.ASCII.GetBytes("color\0"));
+                int[] resource = new int[2];
+                int written;
+                GL.glGetProgramResource(program, GL_UNIFORM, index, 2, new[] { GL_LOCATION, GL_ARRAY_SIZE }, resource.Length, out written, resource);
+                Assert.Equal(2, written);
+                Assert.Equal(new[] { location, 1 }, resource);
 
                 uint broken = Compile(GL_FRAGMENT_SHADER, "#version 330\nvoid main() { undefined(); }\n");
                 GL.glGetShader(broken, GL_COMPILE_STATUS, status);
@@ -349,6 +365,15 @@ namespace OpenGL.Tests
 
     public class PointerTests
     {
+        /// <summary>
+        /// Leaves neither the array nor the addresses on the caller's stack.
+        /// </summary>
+        private static IntPtr[] Take(int[][] kept)
+        {
+            kept[0] = new[] { 10, 20, 30 };
+            return new[] { GLAUX.GetArrayPointer(kept[0], 0), GLAUX.GetStringPointer("abcd\0", 2), GLAUX.GetStringPointers(new[] { "ab\0" })[0] };
+        }
+
         [Fact]
         public void PointersAddressTheElementAtTheOffset()
         {
@@ -361,6 +386,19 @@ namespace OpenGL.Tests
             Assert.Equal("ab", Marshal.PtrToStringAnsi(pointers[0]));
             Assert.Equal("xyz", Marshal.PtrToStringAnsi(pointers[1]));
             Assert.Throws<IndexOutOfRangeException>(() => GLAUX.GetArrayPointer(new float[0], 0));
+
+            // Mono pins what the stack points at, so Take keeps the array and the addresses off
+            // this stack; the allocations then move or overwrite whatever the helpers left unpinned.
+            int[][] kept = new int[1][];
+            pointers = Take(kept);
+            for (int i = 0; i < 100000; i++)
+            {
+                GC.KeepAlive(new byte[16]);
+            }
+            GC.Collect();
+            Assert.Equal(pointers[0], GLAUX.GetArrayPointer(kept[0], 0));
+            Assert.Equal("cd", Marshal.PtrToStringAnsi(pointers[1]));
+            Assert.Equal("ab", Marshal.PtrToStringAnsi(pointers[2]));
         }
     }
 }
