@@ -1,7 +1,5 @@
 namespace OpenGL
 {
-    using nint = System.IntPtr;
-
     using System;
     using System.Runtime.InteropServices;
 
@@ -72,7 +70,7 @@ namespace OpenGL
                 pipeline);
         }
 
-        public static uint glCreateShaderProgram(uint type, int count, nint[] strings)
+        public static uint glCreateShaderProgram(uint type, int count, IntPtr[] strings)
         {
             // The returned program is separable and holds the linked stage. On a compile or link
             // failure it can still be a nonzero name, so check its link status and info log before
@@ -785,7 +783,7 @@ namespace OpenGL
                 indices);
         }
 
-        public static uint glClientWaitSync(nint GLsync, int flags, ulong timeout)
+        public static uint glClientWaitSync(IntPtr GLsync, int flags, ulong timeout)
         {
             // timeout is in nanoseconds, so one second is 1000000000. The result is a status enum
             // (already signaled, condition satisfied, timeout expired or wait failed), not a bool,
@@ -800,13 +798,13 @@ namespace OpenGL
         /// Deleting a fence that is still being waited on is allowed; the object is freed only
         /// after the waits finish. Passing zero is silently ignored.
         /// </summary>
-        public static void glDeleteSync(nint GLsync)
+        public static void glDeleteSync(IntPtr GLsync)
         {
             ((GLDelegate.DeleteSync)GLDelegate.GetDelegate("glDeleteSync", typeof(GLDelegate.DeleteSync)))(
                 GLsync);
         }
 
-        public static nint glFenceSync(uint condition, int flags)
+        public static IntPtr glFenceSync(uint condition, int flags)
         {
             // condition must be the sync-GPU-commands-complete enum and flags must be 0. The
             // handle is an unmanaged pointer that stays valid until glDeleteSync, so store it as
@@ -831,7 +829,7 @@ namespace OpenGL
         /// length receives how many values were written, never more than bufSize. values must hold
         /// at least bufSize ints, because the driver writes into the managed array directly.
         /// </summary>
-        public static void glGetSync(nint GLsync, uint pname, int bufSize, out int length, int[] values)
+        public static void glGetSync(IntPtr GLsync, uint pname, int bufSize, out int length, int[] values)
         {
             ((GLDelegate.GetSynciv)GLDelegate.GetDelegate("glGetSynciv",typeof(GLDelegate.GetSynciv)))(
                 GLsync,
@@ -841,7 +839,7 @@ namespace OpenGL
                 values);
         }
 
-        public static bool glIsSync(nint GLsync)
+        public static bool glIsSync(IntPtr GLsync)
         {
             // This is true only for a live handle from glFenceSync that has not yet been deleted.
             return ((GLDelegate.IsSync)GLDelegate.GetDelegate("glIsSync",typeof(GLDelegate.IsSync)))(
@@ -852,7 +850,7 @@ namespace OpenGL
         /// This stalls the server, not the calling thread. The standard accepts only flags 0 and
         /// the timeout-ignored value here; anything else raises an error and no wait is queued.
         /// </summary>
-        public static void glWaitSync(nint GLsync, int flags, ulong timeout)
+        public static void glWaitSync(IntPtr GLsync, int flags, ulong timeout)
         {
             ((GLDelegate.WaitSync)GLDelegate.GetDelegate("glWaitSync",typeof(GLDelegate.WaitSync)))(
                 GLsync,
