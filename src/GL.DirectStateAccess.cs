@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.Versioning;
 
 namespace OpenGL
 {
@@ -8,24 +6,24 @@ namespace OpenGL
 	{
 		
 		/// <summary>
-		/// Every wrapper in this class looks up its entry point by name on each call and goes
-		/// through object so the result can be cast to the delegate type. Whether the lookup is
-		/// cached depends on GLDelegate.GetDelegate. A context must be current on the calling
+		/// Every wrapper in this class looks up its entry point by name on each call and casts the
+		/// result to the delegate type. Whether the lookup is cached depends on
+		/// GLDelegate.GetDelegate. A context must be current on the calling
 		/// thread, because driver entry points belong to that context.
 		/// </summary>
 		public static void glCreateQueries(uint target, int n, uint[] ids)
 		{
-			(((GLDelegate.CreateQueries)(object)GLDelegate.GetDelegate("glCreateQueries", typeof(GLDelegate.CreateQueries)))).Invoke(target, n, ids);
+			((GLDelegate.CreateQueries)GLDelegate.GetDelegate("glCreateQueries", typeof(GLDelegate.CreateQueries))).Invoke(target, n, ids);
 		}
 
 		public static void glCreateRenderbuffers(int n, uint[] renderbuffers)
 		{
-			(((GLDelegate.CreateRenderbuffers)(object)GLDelegate.GetDelegate("glCreateRenderbuffers", typeof(GLDelegate.CreateRenderbuffers)))).Invoke(n, renderbuffers);
+			((GLDelegate.CreateRenderbuffers)GLDelegate.GetDelegate("glCreateRenderbuffers", typeof(GLDelegate.CreateRenderbuffers))).Invoke(n, renderbuffers);
 		}
 
 		public static void glCreateSamplers(int n, uint[] samplers)
 		{
-			(((GLDelegate.CreateSamplers)(object)GLDelegate.GetDelegate("glCreateSamplers", typeof(GLDelegate.CreateSamplers)))).Invoke(n, samplers);
+			((GLDelegate.CreateSamplers)GLDelegate.GetDelegate("glCreateSamplers", typeof(GLDelegate.CreateSamplers))).Invoke(n, samplers);
 		}
 
 		/// <summary>
@@ -34,27 +32,27 @@ namespace OpenGL
 		/// </summary>
 		public static void glCreateTextures(uint target, int n, uint[] textures)
 		{
-			(((GLDelegate.CreateTextures)(object)GLDelegate.GetDelegate("glCreateTextures", typeof(GLDelegate.CreateTextures)))).Invoke(target, n, textures);
+			((GLDelegate.CreateTextures)GLDelegate.GetDelegate("glCreateTextures", typeof(GLDelegate.CreateTextures))).Invoke(target, n, textures);
 		}
 
 		public static void glCreateTransformFeedbacks(int n, uint[] ids)
 		{
-			(((GLDelegate.CreateTransformFeedbacks)(object)GLDelegate.GetDelegate("glCreateTransformFeedbacks", typeof(GLDelegate.CreateTransformFeedbacks)))).Invoke(n, ids);
+			((GLDelegate.CreateTransformFeedbacks)GLDelegate.GetDelegate("glCreateTransformFeedbacks", typeof(GLDelegate.CreateTransformFeedbacks))).Invoke(n, ids);
 		}
 
 		public static void glCreateVertexArrays(int n, uint[] arrays)
 		{
-			(((GLDelegate.CreateVertexArrays)(object)GLDelegate.GetDelegate("glCreateVertexArrays", typeof(GLDelegate.CreateVertexArrays)))).Invoke(n, arrays);
+			((GLDelegate.CreateVertexArrays)GLDelegate.GetDelegate("glCreateVertexArrays", typeof(GLDelegate.CreateVertexArrays))).Invoke(n, arrays);
 		}
 
 		public static void glDisableVertexArrayAttrib(uint vaobj, uint index)
 		{
-			(((GLDelegate.DisableVertexArrayAttrib)(object)GLDelegate.GetDelegate("glDisableVertexArrayAttrib", typeof(GLDelegate.DisableVertexArrayAttrib)))).Invoke(vaobj, index);
+			((GLDelegate.DisableVertexArrayAttrib)GLDelegate.GetDelegate("glDisableVertexArrayAttrib", typeof(GLDelegate.DisableVertexArrayAttrib))).Invoke(vaobj, index);
 		}
 
 		public static void glEnableVertexArrayAttrib(uint vaobj, uint index)
 		{
-			(((GLDelegate.EnableVertexArrayAttrib)(object)GLDelegate.GetDelegate("glEnableVertexArrayAttrib", typeof(GLDelegate.EnableVertexArrayAttrib)))).Invoke(vaobj, index);
+			((GLDelegate.EnableVertexArrayAttrib)GLDelegate.GetDelegate("glEnableVertexArrayAttrib", typeof(GLDelegate.EnableVertexArrayAttrib))).Invoke(vaobj, index);
 		}
 
 		/// <summary>
@@ -65,7 +63,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glFlushMappedNamedBufferRange(uint buffer, int offset, int length)
 		{
-			(((GLDelegate.FlushMappedNamedBufferRange)(object)GLDelegate.GetDelegate("glFlushMappedNamedBufferRange", typeof(GLDelegate.FlushMappedNamedBufferRange)))).Invoke(buffer, offset, length);
+			((GLDelegate.FlushMappedNamedBufferRange)GLDelegate.GetDelegate("glFlushMappedNamedBufferRange", typeof(GLDelegate.FlushMappedNamedBufferRange))).Invoke(buffer, offset, length);
 		}
 
 		/// <summary>
@@ -74,7 +72,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glGenerateTextureMipmap(uint texture)
 		{
-			(((GLDelegate.GenerateTextureMipmap)(object)GLDelegate.GetDelegate("glGenerateTextureMipmap", typeof(GLDelegate.GenerateTextureMipmap)))).Invoke(texture);
+			((GLDelegate.GenerateTextureMipmap)GLDelegate.GetDelegate("glGenerateTextureMipmap", typeof(GLDelegate.GenerateTextureMipmap))).Invoke(texture);
 		}
 
 		/// <summary>
@@ -83,7 +81,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glGetCompressedTextureImage(uint texture, int level, int bufSize, IntPtr pixels)
 		{
-			(((GLDelegate.GetCompressedTextureImage)(object)GLDelegate.GetDelegate("glGetCompressedTextureImage", typeof(GLDelegate.GetCompressedTextureImage)))).Invoke(texture, level, bufSize, pixels);
+			((GLDelegate.GetCompressedTextureImage)GLDelegate.GetDelegate("glGetCompressedTextureImage", typeof(GLDelegate.GetCompressedTextureImage))).Invoke(texture, level, bufSize, pixels);
 		}
 
 		/// <summary>
@@ -92,17 +90,17 @@ namespace OpenGL
 		/// </summary>
 		public static void glGetNamedBufferParameter(uint buffer, uint pname, long[] Params)
 		{
-			(((GLDelegate.GetNamedBufferParameteri64v)(object)GLDelegate.GetDelegate("glGetNamedBufferParameteri64v", typeof(GLDelegate.GetNamedBufferParameteri64v)))).Invoke(buffer, pname, Params);
+			((GLDelegate.GetNamedBufferParameteri64v)GLDelegate.GetDelegate("glGetNamedBufferParameteri64v", typeof(GLDelegate.GetNamedBufferParameteri64v))).Invoke(buffer, pname, Params);
 		}
 
 		public static void glGetNamedBufferParameter(uint buffer, uint pname, int[] Params)
 		{
-			(((GLDelegate.GetNamedBufferParameteriv)(object)GLDelegate.GetDelegate("glGetNamedBufferParameteriv", typeof(GLDelegate.GetNamedBufferParameteriv)))).Invoke(buffer, pname, Params);
+			((GLDelegate.GetNamedBufferParameteriv)GLDelegate.GetDelegate("glGetNamedBufferParameteriv", typeof(GLDelegate.GetNamedBufferParameteriv))).Invoke(buffer, pname, Params);
 		}
 
 		public static void glGetNamedBufferPointer(uint buffer, uint pname, IntPtr[] Params)
 		{
-			(((GLDelegate.GetNamedBufferPointerv)(object)GLDelegate.GetDelegate("glGetNamedBufferPointerv", typeof(GLDelegate.GetNamedBufferPointerv)))).Invoke(buffer, pname, Params);
+			((GLDelegate.GetNamedBufferPointerv)GLDelegate.GetDelegate("glGetNamedBufferPointerv", typeof(GLDelegate.GetNamedBufferPointerv))).Invoke(buffer, pname, Params);
 		}
 
 		/// <summary>
@@ -111,22 +109,22 @@ namespace OpenGL
 		/// </summary>
 		public static void glGetNamedBufferSubData(uint buffer, int offset, int size, IntPtr data)
 		{
-			(((GLDelegate.GetNamedBufferSubData)(object)GLDelegate.GetDelegate("glGetNamedBufferSubData", typeof(GLDelegate.GetNamedBufferSubData)))).Invoke(buffer, offset, size, data);
+			((GLDelegate.GetNamedBufferSubData)GLDelegate.GetDelegate("glGetNamedBufferSubData", typeof(GLDelegate.GetNamedBufferSubData))).Invoke(buffer, offset, size, data);
 		}
 
 		public static void glGetNamedFramebufferAttachmentParameter(uint framebuffer, uint attachment, uint pname, int[] Params)
 		{
-			(((GLDelegate.GetNamedFramebufferAttachmentParameteriv)(object)GLDelegate.GetDelegate("glGetNamedFramebufferAttachmentParameteriv", typeof(GLDelegate.GetNamedFramebufferAttachmentParameteriv)))).Invoke(framebuffer, attachment, pname, Params);
+			((GLDelegate.GetNamedFramebufferAttachmentParameteriv)GLDelegate.GetDelegate("glGetNamedFramebufferAttachmentParameteriv", typeof(GLDelegate.GetNamedFramebufferAttachmentParameteriv))).Invoke(framebuffer, attachment, pname, Params);
 		}
 
 		public static void glGetNamedFramebufferParameter(uint framebuffer, uint pname, int[] param)
 		{
-			(((GLDelegate.GetNamedFramebufferParameteriv)(object)GLDelegate.GetDelegate("glGetNamedFramebufferParameteriv", typeof(GLDelegate.GetNamedFramebufferParameteriv)))).Invoke(framebuffer, pname, param);
+			((GLDelegate.GetNamedFramebufferParameteriv)GLDelegate.GetDelegate("glGetNamedFramebufferParameteriv", typeof(GLDelegate.GetNamedFramebufferParameteriv))).Invoke(framebuffer, pname, param);
 		}
 
 		public static void glGetNamedRenderbufferParameter(uint renderbuffer, uint pname, int[] Params)
 		{
-			(((GLDelegate.GetNamedRenderbufferParameteriv)(object)GLDelegate.GetDelegate("glGetNamedRenderbufferParameteriv", typeof(GLDelegate.GetNamedRenderbufferParameteriv)))).Invoke(renderbuffer, pname, Params);
+			((GLDelegate.GetNamedRenderbufferParameteriv)GLDelegate.GetDelegate("glGetNamedRenderbufferParameteriv", typeof(GLDelegate.GetNamedRenderbufferParameteriv))).Invoke(renderbuffer, pname, Params);
 		}
 
 		/// <summary>
@@ -136,7 +134,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glGetQueryBufferObjecti64v(uint id, uint buffer, uint pname, int offset)
 		{
-			(((GLDelegate.GetQueryBufferObjecti64v)(object)GLDelegate.GetDelegate("glGetQueryBufferObjecti64v", typeof(GLDelegate.GetQueryBufferObjecti64v)))).Invoke(id, buffer, pname, offset);
+			((GLDelegate.GetQueryBufferObjecti64v)GLDelegate.GetDelegate("glGetQueryBufferObjecti64v", typeof(GLDelegate.GetQueryBufferObjecti64v))).Invoke(id, buffer, pname, offset);
 		}
 
 		/// <summary>
@@ -145,17 +143,17 @@ namespace OpenGL
 		/// </summary>
 		public static void glGetQueryBufferObjectiv(uint id, uint buffer, uint pname, int offset)
 		{
-			(((GLDelegate.GetQueryBufferObjectiv)(object)GLDelegate.GetDelegate("glGetQueryBufferObjectiv", typeof(GLDelegate.GetQueryBufferObjectiv)))).Invoke(id, buffer, pname, offset);
+			((GLDelegate.GetQueryBufferObjectiv)GLDelegate.GetDelegate("glGetQueryBufferObjectiv", typeof(GLDelegate.GetQueryBufferObjectiv))).Invoke(id, buffer, pname, offset);
 		}
 
 		public static void glGetQueryBufferObjectui64v(uint id, uint buffer, uint pname, int offset)
 		{
-			(((GLDelegate.GetQueryBufferObjectui64v)(object)GLDelegate.GetDelegate("glGetQueryBufferObjectui64v", typeof(GLDelegate.GetQueryBufferObjectui64v)))).Invoke(id, buffer, pname, offset);
+			((GLDelegate.GetQueryBufferObjectui64v)GLDelegate.GetDelegate("glGetQueryBufferObjectui64v", typeof(GLDelegate.GetQueryBufferObjectui64v))).Invoke(id, buffer, pname, offset);
 		}
 
 		public static void glGetQueryBufferObjectuiv(uint id, uint buffer, uint pname, int offset)
 		{
-			(((GLDelegate.GetQueryBufferObjectuiv)(object)GLDelegate.GetDelegate("glGetQueryBufferObjectuiv", typeof(GLDelegate.GetQueryBufferObjectuiv)))).Invoke(id, buffer, pname, offset);
+			((GLDelegate.GetQueryBufferObjectuiv)GLDelegate.GetDelegate("glGetQueryBufferObjectuiv", typeof(GLDelegate.GetQueryBufferObjectuiv))).Invoke(id, buffer, pname, offset);
 		}
 
 		/// <summary>
@@ -165,67 +163,67 @@ namespace OpenGL
 		/// </summary>
 		public static void glGetTextureImage(uint texture, int level, uint format, uint type, int bufSize, IntPtr pixels)
 		{
-			(((GLDelegate.GetTextureImage)(object)GLDelegate.GetDelegate("glGetTextureImage", typeof(GLDelegate.GetTextureImage)))).Invoke(texture, level, format, type, bufSize, pixels);
+			((GLDelegate.GetTextureImage)GLDelegate.GetDelegate("glGetTextureImage", typeof(GLDelegate.GetTextureImage))).Invoke(texture, level, format, type, bufSize, pixels);
 		}
 
 		public static void glGetTextureLevelParameter(uint texture, int level, uint pname, float[] Params)
 		{
-			(((GLDelegate.GetTextureLevelParameterfv)(object)GLDelegate.GetDelegate("glGetTextureLevelParameterfv", typeof(GLDelegate.GetTextureLevelParameterfv)))).Invoke(texture, level, pname, Params);
+			((GLDelegate.GetTextureLevelParameterfv)GLDelegate.GetDelegate("glGetTextureLevelParameterfv", typeof(GLDelegate.GetTextureLevelParameterfv))).Invoke(texture, level, pname, Params);
 		}
 
 		public static void glGetTextureLevelParameter(uint texture, int level, uint pname, int[] Params)
 		{
-			(((GLDelegate.GetTextureLevelParameteriv)(object)GLDelegate.GetDelegate("glGetTextureLevelParameteriv", typeof(GLDelegate.GetTextureLevelParameteriv)))).Invoke(texture, level, pname, Params);
+			((GLDelegate.GetTextureLevelParameteriv)GLDelegate.GetDelegate("glGetTextureLevelParameteriv", typeof(GLDelegate.GetTextureLevelParameteriv))).Invoke(texture, level, pname, Params);
 		}
 
 		public static void glGetTextureParameterI(uint texture, uint pname, int[] Params)
 		{
-			(((GLDelegate.GetTextureParameterIiv)(object)GLDelegate.GetDelegate("glGetTextureParameterIiv", typeof(GLDelegate.GetTextureParameterIiv)))).Invoke(texture, pname, Params);
+			((GLDelegate.GetTextureParameterIiv)GLDelegate.GetDelegate("glGetTextureParameterIiv", typeof(GLDelegate.GetTextureParameterIiv))).Invoke(texture, pname, Params);
 		}
 
 		public static void glGetTextureParameterI(uint texture, uint pname, uint[] Params)
 		{
-			(((GLDelegate.GetTextureParameterIuiv)(object)GLDelegate.GetDelegate("glGetTextureParameterIuiv", typeof(GLDelegate.GetTextureParameterIuiv)))).Invoke(texture, pname, Params);
+			((GLDelegate.GetTextureParameterIuiv)GLDelegate.GetDelegate("glGetTextureParameterIuiv", typeof(GLDelegate.GetTextureParameterIuiv))).Invoke(texture, pname, Params);
 		}
 
 		public static void glGetTextureParameter(uint texture, uint pname, float[] Params)
 		{
-			(((GLDelegate.GetTextureParameterfv)(object)GLDelegate.GetDelegate("glGetTextureParameterfv", typeof(GLDelegate.GetTextureParameterfv)))).Invoke(texture, pname, Params);
+			((GLDelegate.GetTextureParameterfv)GLDelegate.GetDelegate("glGetTextureParameterfv", typeof(GLDelegate.GetTextureParameterfv))).Invoke(texture, pname, Params);
 		}
 
 		public static void glGetTextureParameter(uint texture, uint pname, int[] Params)
 		{
-			(((GLDelegate.GetTextureParameteriv)(object)GLDelegate.GetDelegate("glGetTextureParameteriv", typeof(GLDelegate.GetTextureParameteriv)))).Invoke(texture, pname, Params);
+			((GLDelegate.GetTextureParameteriv)GLDelegate.GetDelegate("glGetTextureParameteriv", typeof(GLDelegate.GetTextureParameteriv))).Invoke(texture, pname, Params);
 		}
 
 		public static void glGetTransformFeedback(uint xfb, uint pname, uint index, long[] param)
 		{
-			(((GLDelegate.GetTransformFeedbacki64_v)(object)GLDelegate.GetDelegate("glGetTransformFeedbacki64_v", typeof(GLDelegate.GetTransformFeedbacki64_v)))).Invoke(xfb, pname, index, param);
+			((GLDelegate.GetTransformFeedbacki64_v)GLDelegate.GetDelegate("glGetTransformFeedbacki64_v", typeof(GLDelegate.GetTransformFeedbacki64_v))).Invoke(xfb, pname, index, param);
 		}
 
 		public static void glGetTransformFeedback(uint xfb, uint pname, uint index, int[] param)
 		{
-			(((GLDelegate.GetTransformFeedbacki_v)(object)GLDelegate.GetDelegate("glGetTransformFeedbacki_v", typeof(GLDelegate.GetTransformFeedbacki_v)))).Invoke(xfb, pname, index, param);
+			((GLDelegate.GetTransformFeedbacki_v)GLDelegate.GetDelegate("glGetTransformFeedbacki_v", typeof(GLDelegate.GetTransformFeedbacki_v))).Invoke(xfb, pname, index, param);
 		}
 
 		public static void glGetTransformFeedback(uint xfb, uint pname, int[] param)
 		{
-			(((GLDelegate.GetTransformFeedbackiv)(object)GLDelegate.GetDelegate("glGetTransformFeedbackiv", typeof(GLDelegate.GetTransformFeedbackiv)))).Invoke(xfb, pname, param);
+			((GLDelegate.GetTransformFeedbackiv)GLDelegate.GetDelegate("glGetTransformFeedbackiv", typeof(GLDelegate.GetTransformFeedbackiv))).Invoke(xfb, pname, param);
 		}
 
 		public static void glGetVertexArrayIndexed(uint vaobj, uint index, uint pname, long[] param)
 		{
-			(((GLDelegate.GetVertexArrayIndexed64iv)(object)GLDelegate.GetDelegate("glGetVertexArrayIndexed64iv", typeof(GLDelegate.GetVertexArrayIndexed64iv)))).Invoke(vaobj, index, pname, param);
+			((GLDelegate.GetVertexArrayIndexed64iv)GLDelegate.GetDelegate("glGetVertexArrayIndexed64iv", typeof(GLDelegate.GetVertexArrayIndexed64iv))).Invoke(vaobj, index, pname, param);
 		}
 
 		public static void glGetVertexArrayIndexed(uint vaobj, uint index, uint pname, int[] param)
 		{
-			(((GLDelegate.GetVertexArrayIndexediv)(object)GLDelegate.GetDelegate("glGetVertexArrayIndexediv", typeof(GLDelegate.GetVertexArrayIndexediv)))).Invoke(vaobj, index, pname, param);
+			((GLDelegate.GetVertexArrayIndexediv)GLDelegate.GetDelegate("glGetVertexArrayIndexediv", typeof(GLDelegate.GetVertexArrayIndexediv))).Invoke(vaobj, index, pname, param);
 		}
 
 		public static void glGetVertexArrayiv(uint vaobj, uint pname, int[] param)
 		{
-			(((GLDelegate.GetVertexArrayiv)(object)GLDelegate.GetDelegate("glGetVertexArrayiv", typeof(GLDelegate.GetVertexArrayiv)))).Invoke(vaobj, pname, param);
+			((GLDelegate.GetVertexArrayiv)GLDelegate.GetDelegate("glGetVertexArrayiv", typeof(GLDelegate.GetVertexArrayiv))).Invoke(vaobj, pname, param);
 		}
 
 		/// <summary>
@@ -234,7 +232,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glInvalidateNamedFramebufferData(uint framebuffer, int numAttachments, uint[] attachments)
 		{
-			(((GLDelegate.InvalidateNamedFramebufferData)(object)GLDelegate.GetDelegate("glInvalidateNamedFramebufferData", typeof(GLDelegate.InvalidateNamedFramebufferData)))).Invoke(framebuffer, numAttachments, attachments);
+			((GLDelegate.InvalidateNamedFramebufferData)GLDelegate.GetDelegate("glInvalidateNamedFramebufferData", typeof(GLDelegate.InvalidateNamedFramebufferData))).Invoke(framebuffer, numAttachments, attachments);
 		}
 
 		/// <summary>
@@ -243,7 +241,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glInvalidateNamedFramebufferSubData(uint framebuffer, int numAttachments, uint[] attachments, int x, int y, int width, int height)
 		{
-			(((GLDelegate.InvalidateNamedFramebufferSubData)(object)GLDelegate.GetDelegate("glInvalidateNamedFramebufferSubData", typeof(GLDelegate.InvalidateNamedFramebufferSubData)))).Invoke(framebuffer, numAttachments, attachments, x, y, width, height);
+			((GLDelegate.InvalidateNamedFramebufferSubData)GLDelegate.GetDelegate("glInvalidateNamedFramebufferSubData", typeof(GLDelegate.InvalidateNamedFramebufferSubData))).Invoke(framebuffer, numAttachments, attachments, x, y, width, height);
 		}
 
 		public static IntPtr glMapNamedBuffer(uint buffer, uint access)
@@ -251,12 +249,12 @@ namespace OpenGL
 			// The returned pointer stays valid only until glUnmapNamedBuffer is called for this
 			// buffer. Writing through it after unmapping, or reading past the buffer size, touches
 			// memory the driver may have released.
-			return (((GLDelegate.MapNamedBuffer)(object)GLDelegate.GetDelegate("glMapNamedBuffer", typeof(GLDelegate.MapNamedBuffer)))).Invoke(buffer, access);
+			return ((GLDelegate.MapNamedBuffer)GLDelegate.GetDelegate("glMapNamedBuffer", typeof(GLDelegate.MapNamedBuffer))).Invoke(buffer, access);
 		}
 
 		public static IntPtr glMapNamedBufferRange(uint buffer, int offset, int length, int access)
 		{
-			return (((GLDelegate.MapNamedBufferRange)(object)GLDelegate.GetDelegate("glMapNamedBufferRange", typeof(GLDelegate.MapNamedBufferRange)))).Invoke(buffer, offset, length, access);
+			return ((GLDelegate.MapNamedBufferRange)GLDelegate.GetDelegate("glMapNamedBufferRange", typeof(GLDelegate.MapNamedBufferRange))).Invoke(buffer, offset, length, access);
 		}
 
 		/// <summary>
@@ -265,7 +263,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glNamedBufferData(uint buffer, int size, IntPtr data, uint usage)
 		{
-			(((GLDelegate.NamedBufferData)(object)GLDelegate.GetDelegate("glNamedBufferData", typeof(GLDelegate.NamedBufferData)))).Invoke(buffer, size, data, usage);
+			((GLDelegate.NamedBufferData)GLDelegate.GetDelegate("glNamedBufferData", typeof(GLDelegate.NamedBufferData))).Invoke(buffer, size, data, usage);
 		}
 
 		/// <summary>
@@ -275,7 +273,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glNamedBufferStorage(uint buffer, int size, IntPtr data, int flags)
 		{
-			(((GLDelegate.NamedBufferStorage)(object)GLDelegate.GetDelegate("glNamedBufferStorage", typeof(GLDelegate.NamedBufferStorage)))).Invoke(buffer, size, data, flags);
+			((GLDelegate.NamedBufferStorage)GLDelegate.GetDelegate("glNamedBufferStorage", typeof(GLDelegate.NamedBufferStorage))).Invoke(buffer, size, data, flags);
 		}
 
 		/// <summary>
@@ -284,12 +282,12 @@ namespace OpenGL
 		/// </summary>
 		public static void glNamedBufferSubData(uint buffer, int offset, int size, IntPtr data)
 		{
-			(((GLDelegate.NamedBufferSubData)(object)GLDelegate.GetDelegate("glNamedBufferSubData", typeof(GLDelegate.NamedBufferSubData)))).Invoke(buffer, offset, size, data);
+			((GLDelegate.NamedBufferSubData)GLDelegate.GetDelegate("glNamedBufferSubData", typeof(GLDelegate.NamedBufferSubData))).Invoke(buffer, offset, size, data);
 		}
 
 		public static void glNamedFramebufferDrawBuffer(uint framebuffer, uint mode)
 		{
-			(((GLDelegate.NamedFramebufferDrawBuffer)(object)GLDelegate.GetDelegate("glNamedFramebufferDrawBuffer", typeof(GLDelegate.NamedFramebufferDrawBuffer)))).Invoke(framebuffer, mode);
+			((GLDelegate.NamedFramebufferDrawBuffer)GLDelegate.GetDelegate("glNamedFramebufferDrawBuffer", typeof(GLDelegate.NamedFramebufferDrawBuffer))).Invoke(framebuffer, mode);
 		}
 
 		/// <summary>
@@ -297,22 +295,22 @@ namespace OpenGL
 		/// </summary>
 		public static void glNamedFramebufferDrawBuffers(uint framebuffer, int n, uint[] bufs)
 		{
-			(((GLDelegate.NamedFramebufferDrawBuffers)(object)GLDelegate.GetDelegate("glNamedFramebufferDrawBuffers", typeof(GLDelegate.NamedFramebufferDrawBuffers)))).Invoke(framebuffer, n, bufs);
+			((GLDelegate.NamedFramebufferDrawBuffers)GLDelegate.GetDelegate("glNamedFramebufferDrawBuffers", typeof(GLDelegate.NamedFramebufferDrawBuffers))).Invoke(framebuffer, n, bufs);
 		}
 
 		public static void glNamedFramebufferParameter(uint framebuffer, uint pname, int param)
 		{
-			(((GLDelegate.NamedFramebufferParameteri)(object)GLDelegate.GetDelegate("glNamedFramebufferParameteri", typeof(GLDelegate.NamedFramebufferParameteri)))).Invoke(framebuffer, pname, param);
+			((GLDelegate.NamedFramebufferParameteri)GLDelegate.GetDelegate("glNamedFramebufferParameteri", typeof(GLDelegate.NamedFramebufferParameteri))).Invoke(framebuffer, pname, param);
 		}
 
 		public static void glNamedFramebufferReadBuffer(uint framebuffer, uint mode)
 		{
-			(((GLDelegate.NamedFramebufferReadBuffer)(object)GLDelegate.GetDelegate("glNamedFramebufferReadBuffer", typeof(GLDelegate.NamedFramebufferReadBuffer)))).Invoke(framebuffer, mode);
+			((GLDelegate.NamedFramebufferReadBuffer)GLDelegate.GetDelegate("glNamedFramebufferReadBuffer", typeof(GLDelegate.NamedFramebufferReadBuffer))).Invoke(framebuffer, mode);
 		}
 
 		public static void glNamedFramebufferRenderbuffer(uint framebuffer, uint attachment, uint renderbuffertarget, uint renderbuffer)
 		{
-			(((GLDelegate.NamedFramebufferRenderbuffer)(object)GLDelegate.GetDelegate("glNamedFramebufferRenderbuffer", typeof(GLDelegate.NamedFramebufferRenderbuffer)))).Invoke(framebuffer, attachment, renderbuffertarget, renderbuffer);
+			((GLDelegate.NamedFramebufferRenderbuffer)GLDelegate.GetDelegate("glNamedFramebufferRenderbuffer", typeof(GLDelegate.NamedFramebufferRenderbuffer))).Invoke(framebuffer, attachment, renderbuffertarget, renderbuffer);
 		}
 
 		/// <summary>
@@ -321,17 +319,17 @@ namespace OpenGL
 		/// </summary>
 		public static void glNamedFramebufferTexture(uint framebuffer, uint attachment, uint texture, int level)
 		{
-			(((GLDelegate.NamedFramebufferTexture)(object)GLDelegate.GetDelegate("glNamedFramebufferTexture", typeof(GLDelegate.NamedFramebufferTexture)))).Invoke(framebuffer, attachment, texture, level);
+			((GLDelegate.NamedFramebufferTexture)GLDelegate.GetDelegate("glNamedFramebufferTexture", typeof(GLDelegate.NamedFramebufferTexture))).Invoke(framebuffer, attachment, texture, level);
 		}
 
 		public static void glNamedFramebufferTextureLayer(uint framebuffer, uint attachment, uint texture, int level, int layer)
 		{
-			(((GLDelegate.NamedFramebufferTextureLayer)(object)GLDelegate.GetDelegate("glNamedFramebufferTextureLayer", typeof(GLDelegate.NamedFramebufferTextureLayer)))).Invoke(framebuffer, attachment, texture, level, layer);
+			((GLDelegate.NamedFramebufferTextureLayer)GLDelegate.GetDelegate("glNamedFramebufferTextureLayer", typeof(GLDelegate.NamedFramebufferTextureLayer))).Invoke(framebuffer, attachment, texture, level, layer);
 		}
 
 		public static void glNamedRenderbufferStorage(uint renderbuffer, uint internalformat, int width, int height)
 		{
-			(((GLDelegate.NamedRenderbufferStorage)(object)GLDelegate.GetDelegate("glNamedRenderbufferStorage", typeof(GLDelegate.NamedRenderbufferStorage)))).Invoke(renderbuffer, internalformat, width, height);
+			((GLDelegate.NamedRenderbufferStorage)GLDelegate.GetDelegate("glNamedRenderbufferStorage", typeof(GLDelegate.NamedRenderbufferStorage))).Invoke(renderbuffer, internalformat, width, height);
 		}
 
 		/// <summary>
@@ -339,12 +337,12 @@ namespace OpenGL
 		/// </summary>
 		public static void glNamedRenderbufferStorageMultisample(uint renderbuffer, int samples, uint internalformat, int width, int height)
 		{
-			(((GLDelegate.NamedRenderbufferStorageMultisample)(object)GLDelegate.GetDelegate("glNamedRenderbufferStorageMultisample", typeof(GLDelegate.NamedRenderbufferStorageMultisample)))).Invoke(renderbuffer, samples, internalformat, width, height);
+			((GLDelegate.NamedRenderbufferStorageMultisample)GLDelegate.GetDelegate("glNamedRenderbufferStorageMultisample", typeof(GLDelegate.NamedRenderbufferStorageMultisample))).Invoke(renderbuffer, samples, internalformat, width, height);
 		}
 
 		public static void glTextureBuffer(uint texture, uint internalformat, uint buffer)
 		{
-			(((GLDelegate.TextureBuffer)(object)GLDelegate.GetDelegate("glTextureBuffer", typeof(GLDelegate.TextureBuffer)))).Invoke(texture, internalformat, buffer);
+			((GLDelegate.TextureBuffer)GLDelegate.GetDelegate("glTextureBuffer", typeof(GLDelegate.TextureBuffer))).Invoke(texture, internalformat, buffer);
 		}
 
 		/// <summary>
@@ -353,42 +351,42 @@ namespace OpenGL
 		/// </summary>
 		public static void glTextureBufferRange(uint texture, uint internalformat, uint buffer, int offset, int size)
 		{
-			(((GLDelegate.TextureBufferRange)(object)GLDelegate.GetDelegate("glTextureBufferRange", typeof(GLDelegate.TextureBufferRange)))).Invoke(texture, internalformat, buffer, offset, size);
+			((GLDelegate.TextureBufferRange)GLDelegate.GetDelegate("glTextureBufferRange", typeof(GLDelegate.TextureBufferRange))).Invoke(texture, internalformat, buffer, offset, size);
 		}
 
 		public static void glTextureParameterI(uint texture, uint pname, int[] Params)
 		{
-			(((GLDelegate.TextureParameterIiv)(object)GLDelegate.GetDelegate("glTextureParameterIiv", typeof(GLDelegate.TextureParameterIiv)))).Invoke(texture, pname, Params);
+			((GLDelegate.TextureParameterIiv)GLDelegate.GetDelegate("glTextureParameterIiv", typeof(GLDelegate.TextureParameterIiv))).Invoke(texture, pname, Params);
 		}
 
 		public static void glTextureParameterI(uint texture, uint pname, uint[] Params)
 		{
-			(((GLDelegate.TextureParameterIuiv)(object)GLDelegate.GetDelegate("glTextureParameterIuiv", typeof(GLDelegate.TextureParameterIuiv)))).Invoke(texture, pname, Params);
+			((GLDelegate.TextureParameterIuiv)GLDelegate.GetDelegate("glTextureParameterIuiv", typeof(GLDelegate.TextureParameterIuiv))).Invoke(texture, pname, Params);
 		}
 
 		public static void glTextureParameter(uint texture, uint pname, float param)
 		{
-			(((GLDelegate.TextureParameterf)(object)GLDelegate.GetDelegate("glTextureParameterf", typeof(GLDelegate.TextureParameterf)))).Invoke(texture, pname, param);
+			((GLDelegate.TextureParameterf)GLDelegate.GetDelegate("glTextureParameterf", typeof(GLDelegate.TextureParameterf))).Invoke(texture, pname, param);
 		}
 
 		public static void glTextureParameter(uint texture, uint pname, float[] param)
 		{
-			(((GLDelegate.TextureParameterfv)(object)GLDelegate.GetDelegate("glTextureParameterfv", typeof(GLDelegate.TextureParameterfv)))).Invoke(texture, pname, param);
+			((GLDelegate.TextureParameterfv)GLDelegate.GetDelegate("glTextureParameterfv", typeof(GLDelegate.TextureParameterfv))).Invoke(texture, pname, param);
 		}
 
 		public static void glTextureParameter(uint texture, uint pname, int param)
 		{
-			(((GLDelegate.TextureParameteri)(object)GLDelegate.GetDelegate("glTextureParameteri", typeof(GLDelegate.TextureParameteri)))).Invoke(texture, pname, param);
+			((GLDelegate.TextureParameteri)GLDelegate.GetDelegate("glTextureParameteri", typeof(GLDelegate.TextureParameteri))).Invoke(texture, pname, param);
 		}
 
 		public static void glTextureParameter(uint texture, uint pname, int[] param)
 		{
-			(((GLDelegate.TextureParameteriv)(object)GLDelegate.GetDelegate("glTextureParameteriv", typeof(GLDelegate.TextureParameteriv)))).Invoke(texture, pname, param);
+			((GLDelegate.TextureParameteriv)GLDelegate.GetDelegate("glTextureParameteriv", typeof(GLDelegate.TextureParameteriv))).Invoke(texture, pname, param);
 		}
 
 		public static void glTextureStorage1D(uint texture, int levels, uint internalformat, int width)
 		{
-			(((GLDelegate.TextureStorage1D)(object)GLDelegate.GetDelegate("glTextureStorage1D", typeof(GLDelegate.TextureStorage1D)))).Invoke(texture, levels, internalformat, width);
+			((GLDelegate.TextureStorage1D)GLDelegate.GetDelegate("glTextureStorage1D", typeof(GLDelegate.TextureStorage1D))).Invoke(texture, levels, internalformat, width);
 		}
 
 		/// <summary>
@@ -397,27 +395,27 @@ namespace OpenGL
 		/// </summary>
 		public static void glTextureStorage2D(uint texture, int levels, uint internalformat, int width, int height)
 		{
-			(((GLDelegate.TextureStorage2D)(object)GLDelegate.GetDelegate("glTextureStorage2D", typeof(GLDelegate.TextureStorage2D)))).Invoke(texture, levels, internalformat, width, height);
+			((GLDelegate.TextureStorage2D)GLDelegate.GetDelegate("glTextureStorage2D", typeof(GLDelegate.TextureStorage2D))).Invoke(texture, levels, internalformat, width, height);
 		}
 
 		public static void glTextureStorage2DMultisample(uint texture, int samples, uint internalformat, int width, int height, bool fixedsamplelocations)
 		{
-			(((GLDelegate.TextureStorage2DMultisample)(object)GLDelegate.GetDelegate("glTextureStorage2DMultisample", typeof(GLDelegate.TextureStorage2DMultisample)))).Invoke(texture, samples, internalformat, width, height, fixedsamplelocations);
+			((GLDelegate.TextureStorage2DMultisample)GLDelegate.GetDelegate("glTextureStorage2DMultisample", typeof(GLDelegate.TextureStorage2DMultisample))).Invoke(texture, samples, internalformat, width, height, fixedsamplelocations);
 		}
 
 		public static void glTextureStorage3D(uint texture, int levels, uint internalformat, int width, int height, int depth)
 		{
-			(((GLDelegate.TextureStorage3D)(object)GLDelegate.GetDelegate("glTextureStorage3D", typeof(GLDelegate.TextureStorage3D)))).Invoke(texture, levels, internalformat, width, height, depth);
+			((GLDelegate.TextureStorage3D)GLDelegate.GetDelegate("glTextureStorage3D", typeof(GLDelegate.TextureStorage3D))).Invoke(texture, levels, internalformat, width, height, depth);
 		}
 
 		public static void glTextureStorage3DMultisample(uint texture, int samples, uint internalformat, int width, int height, int depth, bool fixedsamplelocations)
 		{
-			(((GLDelegate.TextureStorage3DMultisample)(object)GLDelegate.GetDelegate("glTextureStorage3DMultisample", typeof(GLDelegate.TextureStorage3DMultisample)))).Invoke(texture, samples, internalformat, width, height, depth, fixedsamplelocations);
+			((GLDelegate.TextureStorage3DMultisample)GLDelegate.GetDelegate("glTextureStorage3DMultisample", typeof(GLDelegate.TextureStorage3DMultisample))).Invoke(texture, samples, internalformat, width, height, depth, fixedsamplelocations);
 		}
 
 		public static void glTextureSubImage1D(uint texture, int level, int xoffset, int width, uint format, uint type, IntPtr pixels)
 		{
-			(((GLDelegate.TextureSubImage1D)(object)GLDelegate.GetDelegate("glTextureSubImage1D", typeof(GLDelegate.TextureSubImage1D)))).Invoke(texture, level, xoffset, width, format, type, pixels);
+			((GLDelegate.TextureSubImage1D)GLDelegate.GetDelegate("glTextureSubImage1D", typeof(GLDelegate.TextureSubImage1D))).Invoke(texture, level, xoffset, width, format, type, pixels);
 		}
 
 		/// <summary>
@@ -427,12 +425,12 @@ namespace OpenGL
 		/// </summary>
 		public static void glTextureSubImage2D(uint texture, int level, int xoffset, int yoffset, int width, int height, uint format, uint type, IntPtr pixels)
 		{
-			(((GLDelegate.TextureSubImage2D)(object)GLDelegate.GetDelegate("glTextureSubImage2D", typeof(GLDelegate.TextureSubImage2D)))).Invoke(texture, level, xoffset, yoffset, width, height, format, type, pixels);
+			((GLDelegate.TextureSubImage2D)GLDelegate.GetDelegate("glTextureSubImage2D", typeof(GLDelegate.TextureSubImage2D))).Invoke(texture, level, xoffset, yoffset, width, height, format, type, pixels);
 		}
 
 		public static void glTextureSubImage3D(uint texture, int level, int xoffset, int yoffset, int zoffset, int width, int height, int depth, uint format, uint type, IntPtr pixels)
 		{
-			(((GLDelegate.TextureSubImage3D)(object)GLDelegate.GetDelegate("glTextureSubImage3D", typeof(GLDelegate.TextureSubImage3D)))).Invoke(texture, level, xoffset, yoffset, zoffset, width, height, depth, format, type, pixels);
+			((GLDelegate.TextureSubImage3D)GLDelegate.GetDelegate("glTextureSubImage3D", typeof(GLDelegate.TextureSubImage3D))).Invoke(texture, level, xoffset, yoffset, zoffset, width, height, depth, format, type, pixels);
 		}
 
 		/// <summary>
@@ -440,12 +438,12 @@ namespace OpenGL
 		/// </summary>
 		public static void glTransformFeedbackBufferBase(uint xfb, uint index, uint buffer)
 		{
-			(((GLDelegate.TransformFeedbackBufferBase)(object)GLDelegate.GetDelegate("glTransformFeedbackBufferBase", typeof(GLDelegate.TransformFeedbackBufferBase)))).Invoke(xfb, index, buffer);
+			((GLDelegate.TransformFeedbackBufferBase)GLDelegate.GetDelegate("glTransformFeedbackBufferBase", typeof(GLDelegate.TransformFeedbackBufferBase))).Invoke(xfb, index, buffer);
 		}
 
 		public static void glTransformFeedbackBufferRange(uint xfb, uint index, uint buffer, int offset, int size)
 		{
-			(((GLDelegate.TransformFeedbackBufferRange)(object)GLDelegate.GetDelegate("glTransformFeedbackBufferRange", typeof(GLDelegate.TransformFeedbackBufferRange)))).Invoke(xfb, index, buffer, offset, size);
+			((GLDelegate.TransformFeedbackBufferRange)GLDelegate.GetDelegate("glTransformFeedbackBufferRange", typeof(GLDelegate.TransformFeedbackBufferRange))).Invoke(xfb, index, buffer, offset, size);
 		}
 
 		public static bool glUnmapNamedBuffer(uint buffer)
@@ -453,12 +451,12 @@ namespace OpenGL
 			// A false result means the driver reports that the store's contents were lost while
 			// the buffer was mapped, so the data must be uploaded again. Unmapping a buffer that
 			// is not mapped is a GL error.
-			return (((GLDelegate.UnmapNamedBuffer)(object)GLDelegate.GetDelegate("glUnmapNamedBuffer", typeof(GLDelegate.UnmapNamedBuffer)))).Invoke(buffer);
+			return ((GLDelegate.UnmapNamedBuffer)GLDelegate.GetDelegate("glUnmapNamedBuffer", typeof(GLDelegate.UnmapNamedBuffer))).Invoke(buffer);
 		}
 
 		public static void glVertexArrayAttribBinding(uint vaobj, uint attribindex, uint bindingindex)
 		{
-			(((GLDelegate.VertexArrayAttribBinding)(object)GLDelegate.GetDelegate("glVertexArrayAttribBinding", typeof(GLDelegate.VertexArrayAttribBinding)))).Invoke(vaobj, attribindex, bindingindex);
+			((GLDelegate.VertexArrayAttribBinding)GLDelegate.GetDelegate("glVertexArrayAttribBinding", typeof(GLDelegate.VertexArrayAttribBinding))).Invoke(vaobj, attribindex, bindingindex);
 		}
 
 		/// <summary>
@@ -468,17 +466,17 @@ namespace OpenGL
 		/// </summary>
 		public static void glVertexArrayAttribFormat(uint vaobj, uint attribindex, int size, uint type, bool normalized, uint relativeoffset)
 		{
-			(((GLDelegate.VertexArrayAttribFormat)(object)GLDelegate.GetDelegate("glVertexArrayAttribFormat", typeof(GLDelegate.VertexArrayAttribFormat)))).Invoke(vaobj, attribindex, size, type, normalized, relativeoffset);
+			((GLDelegate.VertexArrayAttribFormat)GLDelegate.GetDelegate("glVertexArrayAttribFormat", typeof(GLDelegate.VertexArrayAttribFormat))).Invoke(vaobj, attribindex, size, type, normalized, relativeoffset);
 		}
 
 		public static void glVertexArrayAttribIFormat(uint vaobj, uint attribindex, int size, uint type, uint relativeoffset)
 		{
-			(((GLDelegate.VertexArrayAttribIFormat)(object)GLDelegate.GetDelegate("glVertexArrayAttribIFormat", typeof(GLDelegate.VertexArrayAttribIFormat)))).Invoke(vaobj, attribindex, size, type, relativeoffset);
+			((GLDelegate.VertexArrayAttribIFormat)GLDelegate.GetDelegate("glVertexArrayAttribIFormat", typeof(GLDelegate.VertexArrayAttribIFormat))).Invoke(vaobj, attribindex, size, type, relativeoffset);
 		}
 
 		public static void glVertexArrayAttribLFormat(uint vaobj, uint attribindex, int size, uint type, uint relativeoffset)
 		{
-			(((GLDelegate.VertexArrayAttribLFormat)(object)GLDelegate.GetDelegate("glVertexArrayAttribLFormat", typeof(GLDelegate.VertexArrayAttribLFormat)))).Invoke(vaobj, attribindex, size, type, relativeoffset);
+			((GLDelegate.VertexArrayAttribLFormat)GLDelegate.GetDelegate("glVertexArrayAttribLFormat", typeof(GLDelegate.VertexArrayAttribLFormat))).Invoke(vaobj, attribindex, size, type, relativeoffset);
 		}
 
 		/// <summary>
@@ -486,17 +484,17 @@ namespace OpenGL
 		/// </summary>
 		public static void glVertexArrayBindingDivisor(uint vaobj, uint bindingindex, uint divisor)
 		{
-			(((GLDelegate.VertexArrayBindingDivisor)(object)GLDelegate.GetDelegate("glVertexArrayBindingDivisor", typeof(GLDelegate.VertexArrayBindingDivisor)))).Invoke(vaobj, bindingindex, divisor);
+			((GLDelegate.VertexArrayBindingDivisor)GLDelegate.GetDelegate("glVertexArrayBindingDivisor", typeof(GLDelegate.VertexArrayBindingDivisor))).Invoke(vaobj, bindingindex, divisor);
 		}
 
 		public static void glVertexArrayElementBuffer(uint vaobj, uint buffer)
 		{
-			(((GLDelegate.VertexArrayElementBuffer)(object)GLDelegate.GetDelegate("glVertexArrayElementBuffer", typeof(GLDelegate.VertexArrayElementBuffer)))).Invoke(vaobj, buffer);
+			((GLDelegate.VertexArrayElementBuffer)GLDelegate.GetDelegate("glVertexArrayElementBuffer", typeof(GLDelegate.VertexArrayElementBuffer))).Invoke(vaobj, buffer);
 		}
 
 		public static void glVertexArrayVertexBuffer(uint vaobj, uint bindingindex, uint buffer, int offset, int stride)
 		{
-			(((GLDelegate.VertexArrayVertexBuffer)(object)GLDelegate.GetDelegate("glVertexArrayVertexBuffer", typeof(GLDelegate.VertexArrayVertexBuffer)))).Invoke(vaobj, bindingindex, buffer, offset, stride);
+			((GLDelegate.VertexArrayVertexBuffer)GLDelegate.GetDelegate("glVertexArrayVertexBuffer", typeof(GLDelegate.VertexArrayVertexBuffer))).Invoke(vaobj, bindingindex, buffer, offset, stride);
 		}
 
 		/// <summary>
@@ -505,12 +503,12 @@ namespace OpenGL
 		/// </summary>
 		public static void glVertexArrayVertexBuffers(uint vaobj, uint first, int count, uint[] buffers, int[] offsets, int[] strides)
 		{
-			(((GLDelegate.VertexArrayVertexBuffers)(object)GLDelegate.GetDelegate("glVertexArrayVertexBuffers", typeof(GLDelegate.VertexArrayVertexBuffers)))).Invoke(vaobj, first, count, buffers, offsets, strides);
+			((GLDelegate.VertexArrayVertexBuffers)GLDelegate.GetDelegate("glVertexArrayVertexBuffers", typeof(GLDelegate.VertexArrayVertexBuffers))).Invoke(vaobj, first, count, buffers, offsets, strides);
 		}
 
 		public static void glDrawBuffers(int n, uint[] bufs)
 		{
-			(((GLDelegate.DrawBuffers)(object)GLDelegate.GetDelegate("glDrawBuffers", typeof(GLDelegate.DrawBuffers)))).Invoke(n, bufs);
+			((GLDelegate.DrawBuffers)GLDelegate.GetDelegate("glDrawBuffers", typeof(GLDelegate.DrawBuffers))).Invoke(n, bufs);
 		}
 
 		/// <summary>
@@ -520,12 +518,12 @@ namespace OpenGL
 		/// </summary>
 		public static void glDrawElementsBaseVertex(uint mode, int count, uint type, IntPtr indices, int basevertex)
 		{
-			(((GLDelegate.DrawElementsBaseVertex)(object)GLDelegate.GetDelegate("glDrawElementsBaseVertex", typeof(GLDelegate.DrawElementsBaseVertex)))).Invoke(mode, count, type, indices, basevertex);
+			((GLDelegate.DrawElementsBaseVertex)GLDelegate.GetDelegate("glDrawElementsBaseVertex", typeof(GLDelegate.DrawElementsBaseVertex))).Invoke(mode, count, type, indices, basevertex);
 		}
 
 		public static void glDrawElementsInstancedBaseVertex(uint mode, int count, uint type, IntPtr indices, int primcount, int basevertex)
 		{
-			(((GLDelegate.DrawElementsInstancedBaseVertex)(object)GLDelegate.GetDelegate("glDrawElementsInstancedBaseVertex", typeof(GLDelegate.DrawElementsInstancedBaseVertex)))).Invoke(mode, count, type, indices, primcount, basevertex);
+			((GLDelegate.DrawElementsInstancedBaseVertex)GLDelegate.GetDelegate("glDrawElementsInstancedBaseVertex", typeof(GLDelegate.DrawElementsInstancedBaseVertex))).Invoke(mode, count, type, indices, primcount, basevertex);
 		}
 
 		/// <summary>
@@ -534,7 +532,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glDrawRangeElementsBaseVertex(uint mode, uint start, uint end, int count, uint type, IntPtr indices, int basevertex)
 		{
-			(((GLDelegate.DrawRangeElementsBaseVertex)(object)GLDelegate.GetDelegate("glDrawRangeElementsBaseVertex", typeof(GLDelegate.DrawRangeElementsBaseVertex)))).Invoke(mode, start, end, count, type, indices, basevertex);
+			((GLDelegate.DrawRangeElementsBaseVertex)GLDelegate.GetDelegate("glDrawRangeElementsBaseVertex", typeof(GLDelegate.DrawRangeElementsBaseVertex))).Invoke(mode, start, end, count, type, indices, basevertex);
 		}
 
 		/// <summary>
@@ -543,7 +541,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glMultiDrawElementsBaseVertex(uint mode, int[] count, uint type, IntPtr[] indices, int primcount, int[] basevertex)
 		{
-			(((GLDelegate.MultiDrawElementsBaseVertex)(object)GLDelegate.GetDelegate("glMultiDrawElementsBaseVertex", typeof(GLDelegate.MultiDrawElementsBaseVertex)))).Invoke(mode, count, type, indices, primcount, basevertex);
+			((GLDelegate.MultiDrawElementsBaseVertex)GLDelegate.GetDelegate("glMultiDrawElementsBaseVertex", typeof(GLDelegate.MultiDrawElementsBaseVertex))).Invoke(mode, count, type, indices, primcount, basevertex);
 		}
 
 		/// <summary>
@@ -553,7 +551,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glDrawArraysIndirect(uint mode, ref DrawArraysIndirectCommand indirect)
 		{
-			(((GLDelegate.DrawArraysIndirect)(object)GLDelegate.GetDelegate("glDrawArraysIndirect", typeof(GLDelegate.DrawArraysIndirect)))).Invoke(mode, ref indirect);
+			((GLDelegate.DrawArraysIndirect)GLDelegate.GetDelegate("glDrawArraysIndirect", typeof(GLDelegate.DrawArraysIndirect))).Invoke(mode, ref indirect);
 		}
 
 		/// <summary>
@@ -562,27 +560,27 @@ namespace OpenGL
 		/// </summary>
 		public static void glDrawElementsIndirect(uint mode, uint type, ref DrawElementsIndirectCommand indirect)
 		{
-			(((GLDelegate.DrawElementsIndirect)(object)GLDelegate.GetDelegate("glDrawElementsIndirect", typeof(GLDelegate.DrawElementsIndirect)))).Invoke(mode, type, ref indirect);
+			((GLDelegate.DrawElementsIndirect)GLDelegate.GetDelegate("glDrawElementsIndirect", typeof(GLDelegate.DrawElementsIndirect))).Invoke(mode, type, ref indirect);
 		}
 
 		public static void glFramebufferParameter(uint target, uint pname, int param)
 		{
-			(((GLDelegate.FramebufferParameteri)(object)GLDelegate.GetDelegate("glFramebufferParameteri", typeof(GLDelegate.FramebufferParameteri)))).Invoke(target, pname, param);
+			((GLDelegate.FramebufferParameteri)GLDelegate.GetDelegate("glFramebufferParameteri", typeof(GLDelegate.FramebufferParameteri))).Invoke(target, pname, param);
 		}
 
 		public static void glGetFramebufferParameter(uint target, uint pname, int[] Params)
 		{
-			(((GLDelegate.GetFramebufferParameteriv)(object)GLDelegate.GetDelegate("glGetFramebufferParameteriv", typeof(GLDelegate.GetFramebufferParameteriv)))).Invoke(target, pname, Params);
+			((GLDelegate.GetFramebufferParameteriv)GLDelegate.GetDelegate("glGetFramebufferParameteriv", typeof(GLDelegate.GetFramebufferParameteriv))).Invoke(target, pname, Params);
 		}
 
 		public static void glBindFramebuffer(uint target, uint framebuffer)
 		{
-			(((GLDelegate.BindFramebuffer)(object)GLDelegate.GetDelegate("glBindFramebuffer", typeof(GLDelegate.BindFramebuffer)))).Invoke(target, framebuffer);
+			((GLDelegate.BindFramebuffer)GLDelegate.GetDelegate("glBindFramebuffer", typeof(GLDelegate.BindFramebuffer))).Invoke(target, framebuffer);
 		}
 
 		public static void glBindRenderbuffer(uint target, uint renderbuffer)
 		{
-			(((GLDelegate.BindRenderbuffer)(object)GLDelegate.GetDelegate("glBindRenderbuffer", typeof(GLDelegate.BindRenderbuffer)))).Invoke(target, renderbuffer);
+			((GLDelegate.BindRenderbuffer)GLDelegate.GetDelegate("glBindRenderbuffer", typeof(GLDelegate.BindRenderbuffer))).Invoke(target, renderbuffer);
 		}
 
 		/// <summary>
@@ -592,7 +590,7 @@ namespace OpenGL
 		/// </summary>
 		public static void glBlitFramebuffer(int srcX0, int srcY0, int srcX1, int srcY1, int dstX0, int dstY0, int dstX1, int dstY1, int mask, uint filter)
 		{
-			(((GLDelegate.BlitFramebuffer)(object)GLDelegate.GetDelegate("glBlitFramebuffer", typeof(GLDelegate.BlitFramebuffer)))).Invoke(srcX0, srcY0, srcX1, srcY1, dstX0, dstY0, dstX1, dstY1, mask, filter);
+			((GLDelegate.BlitFramebuffer)GLDelegate.GetDelegate("glBlitFramebuffer", typeof(GLDelegate.BlitFramebuffer))).Invoke(srcX0, srcY0, srcX1, srcY1, dstX0, dstY0, dstX1, dstY1, mask, filter);
 		}
 
 		/// <summary>
@@ -602,7 +600,7 @@ namespace OpenGL
 		/// </summary>
 		public static uint glCheckFramebufferStatus(uint target)
 		{
-			return (((GLDelegate.CheckFramebufferStatus)(object)GLDelegate.GetDelegate("glCheckFramebufferStatus", typeof(GLDelegate.CheckFramebufferStatus)))).Invoke(target);
+			return ((GLDelegate.CheckFramebufferStatus)GLDelegate.GetDelegate("glCheckFramebufferStatus", typeof(GLDelegate.CheckFramebufferStatus))).Invoke(target);
 		}
 
 		/// <summary>
@@ -611,22 +609,22 @@ namespace OpenGL
 		/// </summary>
 		public static void glDeleteFramebuffers(int n, uint[] framebuffers)
 		{
-			(((GLDelegate.DeleteFramebuffers)(object)GLDelegate.GetDelegate("glDeleteFramebuffers", typeof(GLDelegate.DeleteFramebuffers)))).Invoke(n, framebuffers);
+			((GLDelegate.DeleteFramebuffers)GLDelegate.GetDelegate("glDeleteFramebuffers", typeof(GLDelegate.DeleteFramebuffers))).Invoke(n, framebuffers);
 		}
 
 		public static void glDeleteRenderbuffers(int n, uint[] renderbuffers)
 		{
-			(((GLDelegate.DeleteRenderbuffers)(object)GLDelegate.GetDelegate("glDeleteRenderbuffers", typeof(GLDelegate.DeleteRenderbuffers)))).Invoke(n, renderbuffers);
+			((GLDelegate.DeleteRenderbuffers)GLDelegate.GetDelegate("glDeleteRenderbuffers", typeof(GLDelegate.DeleteRenderbuffers))).Invoke(n, renderbuffers);
 		}
 
 		public static void glFramebufferRenderbuffer(uint target, uint attachment, uint renderbuffertarget, uint renderbuffer)
 		{
-			(((GLDelegate.FramebufferRenderbuffer)(object)GLDelegate.GetDelegate("glFramebufferRenderbuffer", typeof(GLDelegate.FramebufferRenderbuffer)))).Invoke(target, attachment, renderbuffertarget, renderbuffer);
+			((GLDelegate.FramebufferRenderbuffer)GLDelegate.GetDelegate("glFramebufferRenderbuffer", typeof(GLDelegate.FramebufferRenderbuffer))).Invoke(target, attachment, renderbuffertarget, renderbuffer);
 		}
 
 		public static void glFramebufferTexture1D(uint target, uint attachment, uint textarget, uint texture, int level)
 		{
-			(((GLDelegate.FramebufferTexture1D)(object)GLDelegate.GetDelegate("glFramebufferTexture1D", typeof(GLDelegate.FramebufferTexture1D)))).Invoke(target, attachment, textarget, texture, level);
+			((GLDelegate.FramebufferTexture1D)GLDelegate.GetDelegate("glFramebufferTexture1D", typeof(GLDelegate.FramebufferTexture1D))).Invoke(target, attachment, textarget, texture, level);
 		}
 	}
 }
