@@ -26,11 +26,10 @@ namespace OpenGL
             int k;
             int count = 0;
             float twoExtent = 2.0f * halfExtend;
-            float twoRadius = radius;
 
-            // Length of the (twoExtent, twoRadius) vector, used to normalize the side normal.
+            // Length of the (twoExtent, radius) vector, used to normalize the side normal.
             // Height 2, radius 1 gives s = √5.
-            float s = (float)Math.Sqrt(twoExtent * twoExtent + twoRadius * twoRadius);
+            float s = (float)Math.Sqrt(twoExtent * twoExtent + radius * radius);
             
             // Sizes are computed before this check, but no array is allocated on failure, so
             // callers must test isSucess before reading the buffers.
@@ -87,7 +86,7 @@ namespace OpenGL
             // so the last ring collapses onto the apex.
             for (int j = 0; j < numberStacks + 1; j++)
             {
-                float percent = (float)j / (float)numberStacks;
+                float percent = (float)j / numberStacks;
                 for (int i = 0; i < numberSlices + 1; i++)
                 {
                     float angle = delta * i;
@@ -96,16 +95,16 @@ namespace OpenGL
                     v[4 * count + 2] = (float)(-Math.Sin(angle) * radius * (1 - percent));
                     v[4 * count + 3] = 1.0f;
 
-                    // The side normal tilts upward by twoRadius/s. It is the same on every ring,
+                    // The side normal tilts upward by radius/s. It is the same on every ring,
                     // so shading stays smooth down to the apex.
                     n[3 * count] = (float)(twoExtent / s * Math.Cos(angle));
-                    n[3 * count + 1] = twoRadius / s;
+                    n[3 * count + 1] = radius / s;
                     n[3 * count + 2] = (float)(twoExtent / s * -Math.Sin(angle));
                     tg[3 * count] = (float)(-Math.Sin(angle));
                     tg[3 * count + 1] = 0.0f;
                     tg[3 * count + 2] = (float)(-Math.Cos(angle));
 
-                    t[2 * count] = (float)i / (float)numberSlices;
+                    t[2 * count] = (float)i / numberSlices;
                     t[2 * count + 1] = percent;
                     count++;
                 }
@@ -151,8 +150,7 @@ namespace OpenGL
             {
                 Vec3f nrm = new Vec3f(n[3 * i], n[3 * i + 1], n[3 * i + 2]);
                 Vec3f tang = new Vec3f(tg[3 * i], tg[3 * i + 1], tg[3 * i + 2]);
-                Vec3f btang = new Vec3f();
-                btang = nrm.Cross(tang);
+                Vec3f btang = nrm.Cross(tang);
 
                 btg[3 * i] = btang.x;
                 btg[3 * i + 1] = btang.y;

@@ -126,7 +126,7 @@ namespace OpenGL
                     tg[3 * count] = (float)(-Math.Sin(angle));
                     tg[3 * count + 1] = 0.0f;
                     tg[3 * count + 2] = (float)(-Math.Cos(angle));
-                    t[2 * count] = (float)i / (float)numberSlices;
+                    t[2 * count] = (float)i / numberSlices;
                     t[2 * count + 1] = (a + 1.0f) / 2.0f;
                     count++;
                     a = 1.0f;
@@ -173,8 +173,7 @@ namespace OpenGL
             {
                 Vec3f nrm = new Vec3f(n[3 * i], n[3 * i + 1], n[3 * i + 2]);
                 Vec3f tang = new Vec3f(tg[3 * i], tg[3 * i + 1], tg[3 * i + 2]);
-                Vec3f btang = new Vec3f();
-                btang = nrm.Cross(tang);
+                Vec3f btang = nrm.Cross(tang);
 
                 btg[3 * i] = btang.x;
                 btg[3 * i + 1] = btang.y;

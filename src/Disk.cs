@@ -89,8 +89,7 @@ namespace OpenGL
             {
                 Vec3f nrm = new Vec3f(n[3 * i], n[3 * i + 1], n[3 * i + 2]);
                 Vec3f tangent = new Vec3f(tg[3 * i], tg[3 * i + 1], tg[3 * i + 2]);
-                Vec3f btangent = new Vec3f();
-                btangent = nrm.Cross(tangent);
+                Vec3f btangent = nrm.Cross(tangent);
 
                 btg[3 * i] = btangent.x;
                 btg[3 * i + 1] = btangent.y;

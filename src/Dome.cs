@@ -21,8 +21,8 @@ namespace OpenGL
             // Slices 16 gives delta 4, so 5 × 17 = 85 vertices and 4 × 16 × 6 = 384 indices.
             numVertices = (delta + 1) * (numberSlices + 1);
             numIndices = delta * numberSlices * 6;
-            float fi = 3.1415925f;
-            float theta = 2.0f * fi / numberSlices;
+            float PI = 3.1415925f;
+            float theta = 2.0f * PI / numberSlices;
 
             // Fewer than 4 slices gives delta 0: no rows of triangles.
             if (numberSlices < 4 || numVertices > MAXVERT || numIndices >
@@ -64,13 +64,13 @@ namespace OpenGL
                     n[norm] = v[vert] / radius;
                     n[norm + 1] = v[vert + 1] / radius;
                     n[norm + 2] = v[vert + 2] / radius;
-                    t[tex] = (float)j / (float)numberSlices;
+                    t[tex] = (float)j / numberSlices;
                     // v runs from 1 at the pole row to 0 at row delta.
-                    t[tex + 1] = 1.0f - (float)i / (float)delta;
+                    t[tex + 1] = 1.0f - (float)i / delta;
 
                     // Converts u into a half-angle in radians, u·π, for a y-axis quaternion that
                     // turns by 2πu in total.
-                    float angle = 360.0f * t[tex] * fi / 180.0f * 0.5f;
+                    float angle = 360.0f * t[tex] * PI / 180.0f * 0.5f;
 
                     q.x = 0.0f; q.y = (float)Math.Sin(angle); q.z = 0.0f;
                     q.w = (float)Math.Cos(angle);
@@ -123,8 +123,7 @@ namespace OpenGL
             {
                 Vec3f nrm = new Vec3f(n[3 * i], n[3 * i + 1], n[3 * i + 2]);
                 Vec3f tang = new Vec3f(tg[3 * i], tg[3 * i + 1], tg[3 * i + 2]);
-                Vec3f btang = new Vec3f();
-                btang = nrm.Cross(tang);
+                Vec3f btang = nrm.Cross(tang);
 
                 btg[3 * i] = btang.x;
                 btg[3 * i + 1] = btang.y;
