@@ -242,10 +242,10 @@ namespace OpenGL
         public static void Perspective(float fovy, float aspec, float zNear, float zFar)
         {
             Mat4f m = GLM.Perspective(fovy, aspec, zNear, zFar);
-            GL.glMatrixMode(OpenGL.GL.GL_PROJECTION);
+            GL.glMatrixMode(GL.GL_PROJECTION);
             GL.glLoadIdentity();
             GL.glMultMatrix(m.ToFloatArray());
-            GL.glMatrixMode(OpenGL.GL.GL_MODELVIEW);
+            GL.glMatrixMode(GL.GL_MODELVIEW);
         }
 
         /// <summary>
@@ -254,10 +254,10 @@ namespace OpenGL
         public static void Ortho(float left, float right, float bottom, float top, float zNear, float zFar)
         {
             Mat4f m = GLM.Ortho(left,right, bottom, top , zNear, zFar);
-            GL.glMatrixMode(OpenGL.GL.GL_PROJECTION);
+            GL.glMatrixMode(GL.GL_PROJECTION);
             GL.glLoadIdentity();
             GL.glMultMatrix(m.ToFloatArray());
-            GL.glMatrixMode(OpenGL.GL.GL_MODELVIEW);
+            GL.glMatrixMode(GL.GL_MODELVIEW);
         }
 
         /// <summary>
@@ -267,9 +267,9 @@ namespace OpenGL
         public static void LookAt(Vec3f eye, Vec3f center, Vec3f up)
         {
             Mat4f m = GLM.LookAt(eye, center, up);
-            GL.glMatrixMode(OpenGL.GL.GL_PROJECTION);
+            GL.glMatrixMode(GL.GL_PROJECTION);
             GL.glMultMatrix(m.ToFloatArray());
-            GL.glMatrixMode(OpenGL.GL.GL_MODELVIEW);
+            GL.glMatrixMode(GL.GL_MODELVIEW);
         }
 
         #endregion

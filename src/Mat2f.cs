@@ -14,7 +14,7 @@ namespace OpenGL
         /// <summary>行列の列数を取得する</summary>
         public int Columns { get { return 2; } }
         #endregion
-        #region public kun
+        #region public methods
         //======================================================================
         #region initialize
         /// <summary>
